@@ -14,11 +14,6 @@ namespace Priretra
     /// </summary>
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// Raised from Show_Tag once per tag taken from the buffer, with that tag's type. Handlers
-        /// run on the same thread that called Show_Tag.
-        /// </summary>
-        public delegate void TagReceivedEventHandler(Int32 TagType);
 
         /// <summary>
         /// Loads reader settings from the indicated reader settings file
@@ -829,6 +824,10 @@ namespace Priretra
             return (" failed");
         } // public string InfoError(int int_Error)
 
+        /// <summary>
+        /// Raised from Show_Tag once per tag taken from the buffer, with that tag's type. Handlers
+        /// run on the same thread that called Show_Tag.
+        /// </summary>
         public event TagReceivedEventHandler TagReceived;
 
         /// <summary>

@@ -7,29 +7,10 @@ namespace Priretra
 
     public partial class Form1 : Form
     {
-        public const int ABR200_BS2_Update_Version = 0x73;
-        private InfoThreadDelegate MyInfoThreadDelegate;
-        /// <summary>
-        /// Bit mask 0x40, bit 6 of the tag-read flags.
-        /// </summary>
-        private const int TAG_READ_MASK_HDX_DATA_2 = 0x40;
-        /// <summary>
-        /// The factor is 50.
-        /// </summary>
-        private const int int_DELAYTIME_FAKTOR = 50;
-        private RadioButton radioButton_OutputFormat_ByteStructure;
-        private TabPage tabPage_Main;
-        private TextBox txt_Received_Tag_CountryCode;
-        public TextBox txt_Received_Tag_Id;
-        private TextBox txt_Received_Tag_Typ;
-        private TabControl tabConfiguration;
-
-        private TextBox txt_Received_Tag_AnimalTag;
 
 
         private DleProtocol MyDleDevice;
 
-        public static CONFIGURATION config;
 
         //********************************************************
         // flash the Received-Tag fields green

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Text;
-using System.Agrident;
 using System.IO.Ports;
 using System.Windows.Forms.VisualStyles;
 using System.Media;

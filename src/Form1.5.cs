@@ -2,11 +2,8 @@ using System.IO.Ports;
 using System.IO.Pipes;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Sockets;
-using Priretra.ASRCommandSet;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using Microwave;
-using Priretra.ABR200;
 
 
 namespace Priretra

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Agrident;
 using System.IO.Ports;
 using System.Media;
 using System.Threading;
@@ -11,12 +10,6 @@ namespace Priretra
 	{
 		public string g_str_Version="- ASR-Demo -";
 		public int g_int_CurrentVersion=188;
-        public const string str_ConnectionSerial = "Serial";
-        public const string str_ConnectionUdp = "Udp";
-        public const string str_ConnectionTcpClient = "Tcp Client";
-		public Log_File MyLogFile;
-        public Connection MyConnection;
-        public Device_Search MyDeviceSearch;
 		public byte byt_ConnectionStatus=1;
 		public bool  	bool_MyConnectionThreadIsRunning=false;
 		public bool  	bool_Stop_MyConnectionThread=false;
@@ -25,11 +18,6 @@ namespace Priretra
 		public int  	int_SecondsWithoutSerialTxTraffic=0;
 		public int  	int_LastSecondTx;
 		public bool 	bol_DeviceTypManualSet=false;
-		DleProtocol 	MyDleDevice;
-		public static bool 	bol_Debug=false;
-        public static CONFIGURATION config;
-        public static bool bool_MyInfoThreadIsRunning;
-        const int int_TIMEOUT_FAKTOR = 100;
 											 
         /// <summary>
         /// Opens the serial link and logs on to the reader in one step on the calling thread,

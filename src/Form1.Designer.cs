@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Agrident;
 using System.IO.Ports;
 using System.Windows.Forms.VisualStyles;
 using System.Media;

@@ -170,7 +170,6 @@ namespace Priretra
 
         // ***************************************************
         //    InfoUpdate Thread
-        private delegate void InfoThreadDelegate();
         /// <summary>
         /// Windows Forms controls may only be touched from the thread that created them. Work from
         /// the info update thread therefore reaches the form through a parameterless delegate of

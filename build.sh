@@ -1,0 +1,21 @@
+#!/usr/bin/env bash
+# build.sh test : builds the program, the stand-ins and the tests, then runs the tests under Mono and Xvfb.
+# build.sh run  : builds, starts the reader stand-in with stubs/tags.txt, then the program.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build src/Priretra.csproj -nologo -v q
+case "${1:-test}" in
+  test)
+    dotnet build tests/Priretra.Tests/Priretra.Tests.csproj -nologo -v q
+    runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+    log=$(mktemp)
+    rc=0
+    xvfb-run -a mono "$runner" tests/Priretra.Tests/bin/Debug/net48/Priretra.Tests.dll -parallel none 2>&1 | tee "$log" || rc=$?
+    # The plain closing line: N passed, N failed.
+    sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \2 \3/p' "$log" | tail -1 \
+      | awk '{ printf "%d passed, %d failed\n", $1 - $2 - $3, $2 + $3 }'
+    rm -f "$log"
+    exit $rc
+    ;;
+esac
