@@ -15,7 +15,7 @@ namespace Priretra
     /// receive thread. DLE_RX_Handler turns them into a queue of at most 10 answers, and the
     /// calling thread polls that queue until the answer it wants shows up or the timeout runs out.
     /// </summary>
-    public class DleProtocol
+    public partial class DleProtocol
     {
         public const byte FREQUENZ_125kHz = 0x39;
         public const byte FREQUENZ_129kHz = 0x3D;
@@ -104,6 +104,18 @@ namespace Priretra
         //#################################################################################################################
 
         //#################################################################################################################
+
+        /// <summary>
+        /// Values of the timing register, in the order of the Timing radio buttons.
+        /// </summary>
+        public enum STRUCT_TIMING : byte
+        {
+            TIMING_100ms_20ms = 0,
+            TIMING_70ms_20ms = 1,
+            TIMING_50ms_20ms = 2,
+            TIMING_VARIABLE = 3,
+            TIMING_CONFIGURABLE = 4
+        }
 
         public enum ERROR_CODE
         {

@@ -17,7 +17,7 @@ namespace Priretra
             Keys shift_alt = Keys.Shift | Keys.Alt;
             if (Control.ModifierKeys == shift_alt)
             {
-                MyDleDevice.SNR = txt_Reader_UserId.Text;
+                MyDleDevice.set_SNR(txt_Reader_UserId.Text);
             }
             else
             {

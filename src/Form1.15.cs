@@ -80,7 +80,7 @@ namespace Priretra
                     readerstatusSpec = new byte[] {
 					(byte)'1', (byte)'4',
 					(byte)'5', (byte)'7', (byte)'9'};
-                    int_Return = MyDleDevice.get_ReaderStatus(out readerstatus, readerstatusSpec);
+                    int_Return = MyDleDevice.get_ReaderStatus(ref readerstatus, readerstatusSpec);
                     if (int_Return == IL_READER_SUCCESS)
                     {
                         // Ant_U_mV is divided by 1000 in integer arithmetic, so the fraction is
@@ -107,7 +107,7 @@ namespace Priretra
                     // shown.
                     readerstatusSpec = new byte[] { (byte)'1', (byte)'4' };
 
-                    int_Return = MyDleDevice.get_ReaderStatus(out readerstatus, readerstatusSpec);
+                    int_Return = MyDleDevice.get_ReaderStatus(ref readerstatus, readerstatusSpec);
                     if (int_Return == IL_READER_SUCCESS)
                     {
                         get_Tuning_Uant(readerstatus.Ant_U_mV / 1000);
@@ -238,12 +238,12 @@ namespace Priretra
                     if (byt_MuxTypeSize != 0)
                     {
                         int_Return = MyDleDevice.start_Autotuning_and_get_Data
-                            (0x01, out Autotuning_2.int_AntennaCurveAmplitude_mV, out Autotuning_2.sby_AntennaCurvePhase, out Autotuning_2.int_AntennaCurveCurrent_mA);
+                            (0x01, ref Autotuning_2.int_AntennaCurveAmplitude_mV, ref Autotuning_2.sby_AntennaCurvePhase, ref Autotuning_2.int_AntennaCurveCurrent_mA);
                     }
                     else
                     {
                         int_Return = MyDleDevice.start_Autotuning_and_get_Data
-                            (out Autotuning_2.int_AntennaCurveAmplitude_mV, out Autotuning_2.sby_AntennaCurvePhase, out Autotuning_2.int_AntennaCurveCurrent_mA);
+                            (ref Autotuning_2.int_AntennaCurveAmplitude_mV, ref Autotuning_2.sby_AntennaCurvePhase, ref Autotuning_2.int_AntennaCurveCurrent_mA);
                     }
 
                     // On success the whole curve arrives in one call, so one repaint is enough.
@@ -273,7 +273,7 @@ namespace Priretra
                                 break;
                             }
 
-                            int_Return = MyDleDevice.set_CP_and_get_PhaseAmplitude(byt_i, 0x3A, out Phase, out Uant);
+                            int_Return = MyDleDevice.set_CP_and_get_PhaseAmplitude(byt_i, 0x3A, ref Phase, ref Uant);
 
                             // The per-point call reports whole volts and the curve array holds
                             // millivolts. For example, 3 V is stored as 3000 mV, so it is drawn on
@@ -302,7 +302,7 @@ namespace Priretra
                             {
                                 break;
                             }
-                            int_Return = MyDleDevice.set_CP_and_get_PhaseAmplitude(byt_i, 0x3A, out Autotuning.byt_Phase_134[byt_i], out Autotuning.int_Amplitude_134[byt_i]);
+                            int_Return = MyDleDevice.set_CP_and_get_PhaseAmplitude(byt_i, 0x3A, ref Autotuning.byt_Phase_134[byt_i], ref Autotuning.int_Amplitude_134[byt_i]);
                         }
                         if (Autotuning.bool_129kHz == true)
                         {
@@ -310,7 +310,7 @@ namespace Priretra
                             {
                                 break;
                             }
-                            int_Return = MyDleDevice.set_CP_and_get_PhaseAmplitude(byt_i, 0x3D, out Autotuning.byt_Phase_129[byt_i], out Autotuning.int_Amplitude_129[byt_i]);
+                            int_Return = MyDleDevice.set_CP_and_get_PhaseAmplitude(byt_i, 0x3D, ref Autotuning.byt_Phase_129[byt_i], ref Autotuning.int_Amplitude_129[byt_i]);
                         }
                         if (Autotuning.bool_125kHz == true)
                         {
@@ -318,7 +318,7 @@ namespace Priretra
                             {
                                 break;
                             }
-                            int_Return = MyDleDevice.set_CP_and_get_PhaseAmplitude(byt_i, 0x39, out Autotuning.byt_Phase_125[byt_i], out Autotuning.int_Amplitude_125[byt_i]);
+                            int_Return = MyDleDevice.set_CP_and_get_PhaseAmplitude(byt_i, 0x39, ref Autotuning.byt_Phase_125[byt_i], ref Autotuning.int_Amplitude_125[byt_i]);
                         }
                         // The graph is repainted once per pattern, after all selected frequencies
                         // for that pattern are stored.
@@ -810,7 +810,7 @@ namespace Priretra
         private int get_RF_Activation()
         {
             bool bol_Activation = false;
-            int int_Ret = MyDleDevice.get_RF_Activation(out bol_Activation);
+            int int_Ret = MyDleDevice.get_RF_Activation(ref bol_Activation);
             // The radio buttons are updated only when the read succeeded. On failure they keep
             // their previous state.
             if (int_Ret == 0)
@@ -973,7 +973,7 @@ namespace Priretra
         private int get_RF_Power()
         {
             byte byt_Power = 0x64;
-            int int_Ret = MyDleDevice.get_Configuration(0x45, out byt_Power);
+            int int_Ret = MyDleDevice.get_Configuration(0x45, ref byt_Power);
             if (int_Ret == 0)
             {
                 get_RF_Power(byt_Power);
@@ -1150,7 +1150,7 @@ namespace Priretra
         private int get_RX_Sensitivity_FDX()
         {
             byte byt_Sensitivity = 0x64;
-            int int_Ret = MyDleDevice.get_Configuration(0x51, out byt_Sensitivity);
+            int int_Ret = MyDleDevice.get_Configuration(0x51, ref byt_Sensitivity);
             if (int_Ret == 0)
             {
                 get_RX_Sensitivity_FDX(byt_Sensitivity);

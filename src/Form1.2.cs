@@ -134,6 +134,43 @@ namespace Priretra
             }
         }
 
+        private void tab_Tuning_Visible(bool bol_Visible) { tab_Page_Visible(tabPage_Tuning, bol_Visible); }
+        private void tab_TX_RX_Visible(bool bol_Visible) { tab_Page_Visible(tabPage_TX_RX, bol_Visible); }
+        private void tab_Output_Format_Visible(bool bol_Visible) { tab_Page_Visible(tabPage_Output_Format, bol_Visible); }
+        private void tab_Synchroization_Visible(bool bol_Visible) { tab_Page_Visible(tabPage_Synchroization, bol_Visible); }
+        private void tab_Module_Visible(bool bol_Visible) { tab_Page_Visible(tabPage_Module, bol_Visible); }
+        private void tab_Bluetooth_Visible(bool bol_Visible) { tab_Page_Visible(tabPage_BT, bol_Visible); }
+        private void tab_WLAN_Visible(bool bol_Visible) { tab_Page_Visible(tabPage_WLAN, bol_Visible); }
+        private void tab_WLAN_alt_Visible(bool bol_Visible) { tab_Page_Visible(tabPage_WLAN_alt, bol_Visible); }
+        private void tab_LAN_Visible(bool bol_Visible) { tab_Page_Visible(tabPage_LAN, bol_Visible); }
+
+        /// <summary>
+        /// Shows or hides one of the optional pages that sit between Main and Mux. Like Mux, a shown
+        /// page is inserted after every page of this order that is present, so the tab strip keeps
+        /// one order whichever pages the reader model removed.
+        /// </summary>
+        private void tab_Page_Visible(TabPage obj_TabPage, bool bol_Visible)
+        {
+            if (bol_Visible == true)
+            {
+                if (tabConfiguration.TabPages.IndexOf(obj_TabPage) == -1)
+                {
+                    TabPage[] obj_Order = { tabPage_TagList, tabPage_Reader, tabPage_Tuning, tabPage_TX_RX, tabPage_Output_Format, tabPage_Synchroization,
+                                            tabPage_Module, tabPage_BT, tabPage_WLAN, tabPage_WLAN_alt, tabPage_LAN };
+                    int index = 1;
+                    for (int i = 0; obj_Order[i] != obj_TabPage; i++)
+                    {
+                        if (tabConfiguration.TabPages.IndexOf(obj_Order[i]) != -1) { index++; }
+                    }
+                    Set_TabControl_TabPages_Insert(tabConfiguration, index, obj_TabPage);
+                }
+            }
+            else
+            {
+                Set_TabControl_TabPages_Remove(tabConfiguration, obj_TabPage);
+            }
+        }
+
         /// <summary>
         /// Maps the reader model code to the method that configures the UI for that model. Several
         /// codes share one configuration: 5 and 27, 17 and 22, 24 and 25. Any unlisted code,

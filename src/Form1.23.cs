@@ -209,7 +209,6 @@ namespace Priretra
             this.groupBox_UserId.SuspendLayout();
             this.tabPage_Main.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_APR800)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Hokofarm)).BeginInit();
             this.groupBox_Received_Tag.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Logo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_APR600)).BeginInit();

@@ -746,7 +746,6 @@ namespace Priretra
             this.tabPage_Main.ResumeLayout(false);
             this.tabPage_Main.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_APR800)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Hokofarm)).EndInit();
             this.groupBox_Received_Tag.ResumeLayout(false);
             this.groupBox_Received_Tag.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Logo)).EndInit();

@@ -21,7 +21,7 @@ namespace Priretra
             g_str_DeviceSerialNumber = "";
             g_str_DeviceVersion = "";
 
-            Set_Form1Text(g_str_Version, g_str_DeviceSerialNumber, g_str_DeviceVersion);
+            Set_Form1Text(g_str_Version, g_str_DeviceVersion, g_str_DeviceSerialNumber);
 
             // GroupBox Device Info
             ThreadSafe.Set_TextBox_Text(txt_Received_Tag_CountryCode, "");

@@ -2275,6 +2275,17 @@ namespace Priretra
 
 
         /// <summary>
+        /// Field values of a decoded Tag: -1 where the format did not carry the field, and the two
+        /// values of the animal flag.
+        /// </summary>
+        public class CONST
+        {
+            public const int int_NO_TAG = -1;
+            public const int int_NOT_ANIMAL = 0;
+            public const int int_IS_ANIMAL = 1;
+        }
+
+        /// <summary>
         /// One decoded read. -1 in a field means that the format did not carry it.
         /// </summary>
         public class Tag

@@ -1,0 +1,157 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Priretra.Tests
+{
+    /// <summary>
+    /// Runs the program's main window on its own UI thread, as Program.Main does, with the
+    /// settings folder in a fresh temporary home, and, when asked, the reader stand-in on a free
+    /// loopback port reached through the program's TCP client mode.
+    /// </summary>
+    public sealed class ProgramHost : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        public Form1 Form;
+        public int Port;
+        public string Home;
+        public StringWriter StandInLog = new StringWriter();
+        private Process standIn;
+        private Thread ui;
+
+        private static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "build.sh"))) dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
+        public static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        /// <summary>Starts the reader stand-in; extra arguments go on its command line.</summary>
+        public ProgramHost StartReader(string args = "")
+        {
+            Port = FreePort();
+            string exe = Path.Combine(Root, "stubs/ReaderStandIn/bin/Debug/net48/ReaderStandIn.exe");
+            var psi = new ProcessStartInfo("mono", "\"" + exe + "\" --port " + Port + " --udp-port " + FreePort()
+                + " --tags \"" + Path.Combine(Root, "stubs/tags.txt") + "\" " + args)
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true };
+            standIn = Process.Start(psi);
+            var ready = new ManualResetEvent(false);
+            standIn.OutputDataReceived += (s, e) =>
+            {
+                if (e.Data == null) return;
+                lock (StandInLog) StandInLog.WriteLine(e.Data);
+                if (e.Data.StartsWith("ReaderStandIn listening")) ready.Set();
+            };
+            standIn.BeginOutputReadLine();
+            if (!ready.WaitOne(20000)) throw new Exception("reader stand-in did not start");
+            return this;
+        }
+
+        /// <summary>Starts the main window with HOME (and so the settings folder) in Home.</summary>
+        public ProgramHost StartProgram(string home = null)
+        {
+            Home = home ?? Path.Combine(Path.GetTempPath(), "priretra-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Home);
+            Environment.SetEnvironmentVariable("HOME", Home);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, ".config"));
+            Form1.config = new Form1.CONFIGURATION();
+            var shown = new ManualResetEvent(false);
+            ui = new Thread(() =>
+            {
+                Form = new Form1();
+                Form.Shown += (s, e) => shown.Set();
+                Application.Run(Form);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            if (!shown.WaitOne(30000)) throw new Exception("main window did not open");
+            return this;
+        }
+
+        /// <summary>Points the program at the stand-in (TCP client, loopback) and connects.</summary>
+        public ProgramHost Connect()
+        {
+            Do(() =>
+            {
+                Form1.config.Connection = Form1.str_ConnectionTcpClient;
+                Form1.config.DeviceIP = "127.0.0.1";
+                Form1.config.DevicePort = Port;
+                Form.Connect();
+            });
+            Until(() => Form.byt_ConnectionStatus == Form1.CONNECTION_STATUS.Connected, "connected");
+            return this;
+        }
+
+        public void Do(Action a) { Form.Invoke(a); }
+        public T Get<T>(Func<T> f) { return (T)Form.Invoke(f); }
+
+        public static void Until(Func<bool> cond, string what, int ms = 20000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!cond())
+            {
+                if (sw.ElapsedMilliseconds > ms) throw new TimeoutException("waited for: " + what);
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>A private or public field of the object, by name.</summary>
+        public static T Field<T>(object o, string name)
+        {
+            Type t = o as Type ?? o.GetType();
+            FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            return (T)f.GetValue(o is Type ? null : o);
+        }
+
+        /// <summary>Calls a method of the object by name, as its event or caller would.</summary>
+        public static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, args);
+        }
+
+        /// <summary>Clicks a menu item or button of the main window, on the UI thread.</summary>
+        public void Click(string control)
+        {
+            Do(() =>
+            {
+                object c = Field<object>(Form, control);
+                if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
+            });
+        }
+
+        /// <summary>The open window of type T, once it is there.</summary>
+        public T Window<T>() where T : Form
+        {
+            T found = null;
+            Until(() => (found = Get(() => (T)MyTools.IsFormAlreadyOpen(typeof(T)))) != null, typeof(T).Name + " open");
+            return found;
+        }
+
+        public string ReaderLog() { lock (StandInLog) return StandInLog.ToString(); }
+
+        public void Dispose()
+        {
+            if (Form != null && ui.IsAlive)
+            {
+                try { Do(() => Form.Close()); } catch (Exception) { }
+                ui.Join(10000);
+            }
+            if (standIn != null && !standIn.HasExited) { standIn.Kill(); standIn.WaitForExit(5000); }
+        }
+    }
+}
