@@ -5,6 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build src/Priretra.csproj -nologo -v q
+dotnet build stubs/ReaderStandIn/ReaderStandIn.csproj -nologo -v q
 case "${1:-test}" in
   test)
     dotnet build tests/Priretra.Tests/Priretra.Tests.csproj -nologo -v q
@@ -17,5 +18,11 @@ case "${1:-test}" in
       | awk '{ printf "%d passed, %d failed\n", $1 - $2 - $3, $2 + $3 }'
     rm -f "$log"
     exit $rc
+    ;;
+  run)
+    mono stubs/ReaderStandIn/bin/Debug/net48/ReaderStandIn.exe --port 2000 --udp-port 2000 --tags stubs/tags.txt &
+    reader=$!
+    trap 'kill $reader' EXIT
+    if [ -n "${DISPLAY:-}" ]; then mono src/bin/Debug/net48/Priretra.exe; else xvfb-run -a mono src/bin/Debug/net48/Priretra.exe; fi
     ;;
 esac

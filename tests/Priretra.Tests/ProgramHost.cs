@@ -91,6 +91,7 @@ namespace Priretra.Tests
                 Form1.config.Connection = Form1.str_ConnectionTcpClient;
                 Form1.config.DeviceIP = "127.0.0.1";
                 Form1.config.DevicePort = Port;
+                Form1.config.Sound = false;
                 Form.Connect();
             });
             Until(() => Form.byt_ConnectionStatus == Form1.CONNECTION_STATUS.Connected, "connected");
@@ -146,12 +147,15 @@ namespace Priretra.Tests
 
         public void Dispose()
         {
+            // The reader goes first and the link is closed, then the threads the tags started (the
+            // green flash lasts 300 ms) end before the window closes.
+            if (standIn != null && !standIn.HasExited) { standIn.Kill(); standIn.WaitForExit(5000); }
             if (Form != null && ui.IsAlive)
             {
+                try { Do(() => Form1.config.Sound = false); Form.Disconnect(); Thread.Sleep(800); } catch (Exception) { }
                 try { Do(() => Form.Close()); } catch (Exception) { }
                 ui.Join(10000);
             }
-            if (standIn != null && !standIn.HasExited) { standIn.Kill(); standIn.WaitForExit(5000); }
         }
     }
 }
