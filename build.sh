@@ -9,10 +9,13 @@ dotnet build stubs/ReaderStandIn/ReaderStandIn.csproj -nologo -v q
 case "${1:-test}" in
   test)
     dotnet build tests/Priretra.Tests/Priretra.Tests.csproj -nologo -v q
-    runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+    # The runner goes beside the tests, so the program's folder (Application.StartupPath) is theirs.
+    out=tests/Priretra.Tests/bin/Debug/net48
+    find ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472 -maxdepth 1 -type f -exec cp -u {} "$out/" \;
+    runner=$out/xunit.console.exe
     log=$(mktemp)
     rc=0
-    xvfb-run -a mono "$runner" tests/Priretra.Tests/bin/Debug/net48/Priretra.Tests.dll -parallel none 2>&1 | tee "$log" || rc=$?
+    xvfb-run -a mono "$runner" "$out/Priretra.Tests.dll" -parallel none 2>&1 | tee "$log" || rc=$?
     # The plain closing line: N passed, N failed.
     sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \2 \3/p' "$log" | tail -1 \
       | awk '{ printf "%d passed, %d failed\n", $1 - $2 - $3, $2 + $3 }'

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -141,6 +142,24 @@ namespace Priretra.Tests
             T found = null;
             Until(() => (found = Get(() => (T)MyTools.IsFormAlreadyOpen(typeof(T)))) != null, typeof(T).Name + " open");
             return found;
+        }
+
+        /// <summary>
+        /// Waits for a modal box (a MessageBox or a dialog) over the program, clicks its button
+        /// with the given caption and returns the box's message.
+        /// </summary>
+        public string Answer(string button, int ms = 20000)
+        {
+            Form box = null;
+            Until(() => (box = Get(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal))) != null, "a modal box", ms);
+            return Get(() =>
+            {
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Control[] all = box.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToArray();
+                string message = text != null ? (string)text.GetValue(box) : string.Join("\n", all.OfType<Label>().Select(l => l.Text));
+                all.OfType<Button>().First(b => b.Text == button).PerformClick();
+                return message;
+            });
         }
 
         public string ReaderLog() { lock (StandInLog) return StandInLog.ToString(); }
