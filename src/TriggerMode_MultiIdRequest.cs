@@ -68,7 +68,7 @@ namespace Priretra
             }
             if (checkBox_Transponder_FDX_ADV.Checked)
             {
-                TransponderTypes |= TAG_READ_MASK_HDX_ADV;
+                TransponderTypes |= TAG_READ_MASK_FDX_ADV;
             }
             if (checkBox_Transponder_HDX_ADV.Checked)
             {

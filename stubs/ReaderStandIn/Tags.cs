@@ -11,8 +11,9 @@ namespace Priretra.ReaderStandIn
     /// <summary>
     /// One tag: ISO 11784 country code and national id, tag type (numbers as in
     /// OutputFormatConverter.convert_TagType_To_String) and antenna. Read/write types carry their
-    /// own memory: FDX-ADV, HDX-ADV and UHF 32 blocks of 4 bytes, HDX-RW one page and HDX-MPT 17
-    /// pages of 8 bytes plus CRC, each block or page with a lock flag.
+    /// own memory: FDX-ADV and HDX-ADV 32 blocks of 4 bytes, UHF 4 banks of 64 blocks (block number
+    /// = bank x 64 + block: reserved, EPC with CRC and PC in its first block, TID, user), HDX-RW one
+    /// page and HDX-MPT 17 pages of 8 bytes plus CRC, each block or page with a lock flag.
     /// </summary>
     internal sealed class Tag
     {
@@ -35,14 +36,16 @@ namespace Priretra.ReaderStandIn
         {
             Country = country & 0x3FF; Id = id; Type = type; Antenna = antenna;
             int count = 0, size = 4;
-            if (type == FDXADV || type == HDXADV || type == UHF) count = 32;
+            if (type == FDXADV || type == HDXADV) count = 32;
+            if (type == UHF) count = 256;
             if (type == HDXRW) { count = 1; size = 10; }
             if (type == HDXMPT) { count = 17; size = 10; }
             Blocks = new byte[count][];
             Locked = new bool[count];
             for (int i = 0; i < count; i++) Blocks[i] = new byte[size];
             byte[] first = type == UHF ? Epc : Code;
-            for (int i = 0; i < first.Length && count > 0; i++) Blocks[i / size][i % size] = first[i];
+            int start = type == UHF ? 65 : 0;
+            for (int i = 0; i < first.Length && count > 0; i++) Blocks[start + i / size][i % size] = first[i];
             // HDX-RW and HDX-MPT pages are 8 data bytes and their CRC-16, low byte first.
             if (size == 10) Array.Copy(TagFormat.Crc16(first), 0, Blocks[0], 8, 2);
             // The id blocks of an ADV tag come locked, as on a factory-programmed tag.
