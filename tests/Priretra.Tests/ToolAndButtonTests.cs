@@ -259,6 +259,7 @@ namespace Priretra.Tests
                 var seen = Watch(p);
                 p.Click("triggerModeMultiIdRequestToolStripMenuItem");
                 var multi = p.Window<TriggerMode_MultiIdRequest>();
+                p.Do(() => Ctl<ComboBox>(multi, "comboBox_Timeout").SelectedItem = "100");
                 Action request = () =>
                 {
                     ProgramHost.Until(() => p.Get(() => Ctl<Button>(multi, "btn_StartMultiIdRequest").Enabled), "request button free");
@@ -277,7 +278,11 @@ namespace Priretra.Tests
                 request();
                 ProgramHost.Until(() => seen.Count == 3, "three tags");
                 Assert.Equal(new[] { HDX, FDXB, HDXRW }, taken());
+                // Asked again, the reader answers "no tag".
+                Func<int> noTags = () => p.ReaderLog().Split('\n').Count(l => l.Trim() == "no tag");
+                int before = noTags();
                 request();
+                ProgramHost.Until(() => noTags() > before, "no tag answer");
                 Assert.Empty(taken());
 
                 p.Click("clearTagHistoryBufferToolStripMenuItem");
@@ -301,12 +306,13 @@ namespace Priretra.Tests
         [Fact]
         public void ConfigPlus_writes_a_setting_to_the_reader_and_get_all_reads_the_list_back()
         {
-            using (var p = new ProgramHost().StartReader().StartProgram())
+            // An APR250 shows the ConfigPlus menu item, at the internal access level.
+            using (var p = new ProgramHost().StartReader("--version \"APR250 V1.00\"").StartProgram())
             using (new ToolWindows(p))
             {
-                // The ConfigPlus menu item is for the internal access level.
                 p.Do(() => Form1.config.Access = Form1.str_AccessIntern);
                 p.Connect();
+                Assert.True(p.Get(() => ProgramHost.Field<ToolStripMenuItem>(p.Form, "configToolStripMenuItem").Available));
                 p.Click("configToolStripMenuItem");
                 var w = p.Window<ConfigPlus>();
                 var offTime = Ctl<NumericUpDown>(w, "numericUpDown_SwitchOffTime");
@@ -374,9 +380,14 @@ namespace Priretra.Tests
                 });
                 ProgramHost.Until(() => rows().Length > 0, "counting again");
 
+                Func<bool> subscribed = () =>
+                {
+                    Delegate handlers = ProgramHost.Field<Delegate>(p.Form, "TagReceived");
+                    return handlers != null && handlers.GetInvocationList().Any(d => d.Target is TagPerformanceCounter);
+                };
+                Assert.True(subscribed());
                 p.Do(() => w.Close());
-                Delegate handlers = ProgramHost.Field<Delegate>(p.Form, "TagReceived");
-                Assert.True(handlers == null || handlers.GetInvocationList().All(d => !(d.Target is TagPerformanceCounter)));
+                Assert.False(subscribed());
             }
         }
 
