@@ -172,6 +172,8 @@ namespace Priretra.Tests
             if (Form != null && ui.IsAlive)
             {
                 try { Do(() => Form1.config.Sound = false); Form.Disconnect(); Thread.Sleep(800); } catch (Exception) { }
+                // Tool windows left open would be found by the next test's menu items.
+                try { Do(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray()) f.Close(); }); } catch (Exception) { }
                 try { Do(() => Form.Close()); } catch (Exception) { }
                 ui.Join(10000);
             }
