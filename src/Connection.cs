@@ -772,6 +772,8 @@ namespace Priretra
 
             // ; Second Hive of Registry
             localKey = localKey.OpenSubKey(SubKey);
+            // Mono has no device enumeration in its registry: the plain port name is shown.
+            if (localKey == null) return PortName;
 
             // Third Hive of Registry
             String[] names1 = localKey.GetSubKeyNames();
