@@ -444,19 +444,29 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Load_file_with_a_bad_value_stops_there_and_reports_a_corrupted_file()
+        public void Load_file_falls_back_to_the_older_index_format_and_reports_a_file_neither_reads()
         {
             using (var p = new ProgramHost().StartProgram())
             {
-                string file = Path.Combine(p.Home, "bad.asr");
-                File.WriteAllLines(file, SettingsFile.Take(4).Concat(new[] { "OperatingModeTimeout:3000", "MuxSpeed:fast", "WlanSSID:barn 7" }));
+                // The older layout: four header lines, then "register;value" lines.
+                string old = Path.Combine(p.Home, "old.asr");
+                File.WriteAllLines(old, new[] { "ASR-PC-Demo", "Type:", "Version", "", "52;30", "211;barn 9" });
                 ClickLater(p, "loadFileToolStripMenuItem");
-                AnswerFileDialog(p, file, "Open");
+                AnswerFileDialog(p, old, "Open");
+                ProgramHost.Until(() => Text(p, p.Form, "txt_Info_Box") == "Info: Load settings from file: success", "old file loaded");
+                Assert.Equal("3000", Text(p, p.Form, "txt_Operation_Mode_Timeout"));
+                Assert.Equal("barn 9", Text(p, p.Form, "txt_WLAN_SSID"));
+
+                // A bad value fails the current layout after the lines before it are applied; the
+                // older layout cannot read the file either.
+                string bad = Path.Combine(p.Home, "bad.asr");
+                File.WriteAllLines(bad, SettingsFile.Take(4).Concat(new[] { "OperatingModeTimeout:2000", "MuxSpeed:fast", "WlanSSID:barn 7" }));
+                ClickLater(p, "loadFileToolStripMenuItem");
+                AnswerFileDialog(p, bad, "Open");
                 Assert.Equal("File is corrupted", p.Answer("OK"));
                 ProgramHost.Until(() => Text(p, p.Form, "txt_Info_Box").StartsWith("Info: Load settings from file: File is corrupted"), "reported");
-                // The lines before the bad one are applied, those after it are not.
-                Assert.Equal("3000", Text(p, p.Form, "txt_Operation_Mode_Timeout"));
-                Assert.NotEqual("barn 7", Text(p, p.Form, "txt_WLAN_SSID"));
+                Assert.Equal("2000", Text(p, p.Form, "txt_Operation_Mode_Timeout"));
+                Assert.Equal("barn 9", Text(p, p.Form, "txt_WLAN_SSID"));
             }
         }
 
