@@ -74,7 +74,6 @@ namespace Priretra
             config.DevicePort = 2000;
             config.LocalPort = 2010;
             config.DeviceNode = 0xFF;
-            config.BtPeerHistory0 = config.BtPeerHistory1 = config.BtPeerHistory2 = config.BtPeerHistory3 = config.BtPeerHistory4 = "";
             config.FilePathDemoData = MyTools.CheckAndCreateDirectory(str_SettingsFolder, strAsrDemoDataFolder);
             config.FilePathDiagnosis = MyTools.CheckAndCreateDirectory(str_SettingsFolder, strAsrDiagnosisFolder);
             config.FilePathLogFile = MyTools.CheckAndCreateDirectory(str_SettingsFolder, strAsrLogFileFolder);
