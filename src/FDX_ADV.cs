@@ -6,14 +6,20 @@ using System.Windows.Forms;
 namespace Priretra
 {
     /// <summary>
-    /// Read/write window for FDX-ADV tags: reads the UID, reads n blocks from a start block,
+    /// Read/write window for FDX-ADV tags (and, through HDX_ADV, for HDX-ADV tags): reads the UID,
+    /// reads n blocks from a start block,
     /// writes and locks one block and reads the system information. Every device job runs on a
     /// background thread.
     /// </summary>
     public partial class FDX_ADV : Form
     {
         private Form1 m_form1;
-        private DleProtocol MyDleDevice;
+        protected DleProtocol MyDleDevice;
+
+        /// <summary>
+        /// Tag type named in the info line.
+        /// </summary>
+        protected string str_TagType = "FDX-ADV";
 
         /// <summary>
         /// Static, so all instances of this form share one busy flag and only one device job runs
@@ -61,17 +67,17 @@ namespace Priretra
 
         private void btn_Read_UID_Click(object sender, EventArgs e)
         {
-            Start_Job(FdxAdv_Read_UID);
+            Start_Job(Job_Read_UID);
         }
 
         private void btn_Read_Tag_Click(object sender, EventArgs e)
         {
-            Start_Job(FdxAdv_Read_Blocks);
+            Start_Job(Job_Read_Blocks);
         }
 
         private void btn_Write_Tag_Click(object sender, EventArgs e)
         {
-            Start_Job(FdxAdv_Write_Block);
+            Start_Job(Job_Write_Block);
         }
 
         /// <summary>
@@ -84,12 +90,12 @@ namespace Priretra
             {
                 return;
             }
-            Start_Job(FdxAdv_Lock_Block);
+            Start_Job(Job_Lock_Block);
         }
 
         private void btn_Get_System_Information_Click(object sender, EventArgs e)
         {
-            Start_Job(FdxAdv_Get_System_Information);
+            Start_Job(Job_Get_System_Information);
         }
 
         #endregion
@@ -152,16 +158,26 @@ namespace Priretra
 
         #endregion
 
+        #region Tag commands
+
+        protected virtual int Tag_Read_Uid(ref byte[] aData) { return MyDleDevice.Fdx_Adv_Read_Uid(ref aData); }
+        protected virtual int Tag_Read_Multiple_Blocks(byte[] aUid, byte byt_Start, byte byt_Count, ref byte[] aData) { return MyDleDevice.Fdx_Adv_Read_Multiple_Blocks(aUid, byt_Start, byt_Count, ref aData); }
+        protected virtual int Tag_Write_Single_Block(byte[] aUid, byte byt_Block, byte[] aData) { return MyDleDevice.Fdx_Adv_Write_Single_Block(aUid, byt_Block, aData); }
+        protected virtual int Tag_Lock_Block(byte[] aUid, byte byt_Block) { return MyDleDevice.Fdx_Adv_Lock_Block(aUid, byt_Block); }
+        protected virtual int Tag_Get_System_Information(byte[] aUid, ref byte[] aData) { return MyDleDevice.Fdx_Adv_Get_System_Information(aUid, ref aData); }
+
+        #endregion
+
         #region Jobs
 
-        private void FdxAdv_Read_UID()
+        private void Job_Read_UID()
         {
-            Set_Info("Info: read FDX-ADV UID:");
+            Set_Info("Info: read " + str_TagType + " UID:");
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 1);
 
             // Empty placeholder; the read replaces it by ref.
             byte[] aUid = new byte[0];
-            int result = MyDleDevice.Fdx_Adv_Read_Uid(ref aUid);
+            int result = Tag_Read_Uid(ref aUid);
             if (result == 0)
             {
                 ThreadSafe.Set_TextBox_Text(txt_UID, Convert_to_Hex(aUid));
@@ -175,9 +191,9 @@ namespace Priretra
         /// Reads the blocks and lists them one per line: block number, hex bytes and the bytes as
         /// text, with '.' for bytes that are not printable.
         /// </summary>
-        private void FdxAdv_Read_Blocks()
+        private void Job_Read_Blocks()
         {
-            Set_Info("Info: read FDX-ADV blocks " + byt_StartBlock.ToString() + " to " + (byt_StartBlock + byt_NumberOfBlocks - 1).ToString() + ":");
+            Set_Info("Info: read " + str_TagType + " blocks " + byt_StartBlock.ToString() + " to " + (byt_StartBlock + byt_NumberOfBlocks - 1).ToString() + ":");
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 1);
 
             byte[] aUid = new byte[UID_SIZE];
@@ -189,7 +205,7 @@ namespace Priretra
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 50);
 
             byte[] aData = new byte[0];
-            result = MyDleDevice.Fdx_Adv_Read_Multiple_Blocks(aUid, byt_StartBlock, byt_NumberOfBlocks, ref aData);
+            result = Tag_Read_Multiple_Blocks(aUid, byt_StartBlock, byt_NumberOfBlocks, ref aData);
             if (result == 0)
             {
                 StringBuilder text = new StringBuilder();
@@ -208,9 +224,9 @@ namespace Priretra
             Set_Info(str_Info + Form1.InfoError(result));
         }
 
-        private void FdxAdv_Write_Block()
+        private void Job_Write_Block()
         {
-            Set_Info("Info: write FDX-ADV block " + byt_StartBlock.ToString() + ":");
+            Set_Info("Info: write " + str_TagType + " block " + byt_StartBlock.ToString() + ":");
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 1);
 
             byte[] aBlock = new byte[BLOCK_SIZE];
@@ -228,15 +244,15 @@ namespace Priretra
             }
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 50);
 
-            result = MyDleDevice.Fdx_Adv_Write_Single_Block(aUid, byt_StartBlock, aBlock);
+            result = Tag_Write_Single_Block(aUid, byt_StartBlock, aBlock);
 
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 100);
             Set_Info(str_Info + Form1.InfoError(result));
         }
 
-        private void FdxAdv_Lock_Block()
+        private void Job_Lock_Block()
         {
-            Set_Info("Info: lock FDX-ADV block " + byt_StartBlock.ToString() + ":");
+            Set_Info("Info: lock " + str_TagType + " block " + byt_StartBlock.ToString() + ":");
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 1);
 
             byte[] aUid = new byte[UID_SIZE];
@@ -247,15 +263,15 @@ namespace Priretra
             }
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 50);
 
-            result = MyDleDevice.Fdx_Adv_Lock_Block(aUid, byt_StartBlock);
+            result = Tag_Lock_Block(aUid, byt_StartBlock);
 
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 100);
             Set_Info(str_Info + Form1.InfoError(result));
         }
 
-        private void FdxAdv_Get_System_Information()
+        private void Job_Get_System_Information()
         {
-            Set_Info("Info: get FDX-ADV system information:");
+            Set_Info("Info: get " + str_TagType + " system information:");
             ThreadSafe.Set_ProgressBar_Value(progressBar_InfoThread, 1);
 
             byte[] aUid = new byte[UID_SIZE];
@@ -268,7 +284,7 @@ namespace Priretra
 
             // The reply is shown as hex without further decoding.
             byte[] aData = new byte[0];
-            result = MyDleDevice.Fdx_Adv_Get_System_Information(aUid, ref aData);
+            result = Tag_Get_System_Information(aUid, ref aData);
             if (result == 0)
             {
                 ThreadSafe.Set_TextBox_Text(txt_SystemInformation, Convert_to_Hex(aData));
@@ -287,7 +303,7 @@ namespace Priretra
         {
             if (str_UID.Replace(" ", "") == "")
             {
-                int result = MyDleDevice.Fdx_Adv_Read_Uid(ref aUid);
+                int result = Tag_Read_Uid(ref aUid);
                 if (result != 0)
                 {
                     Set_Info(str_Info + " read UID" + Form1.InfoError(result));

@@ -92,7 +92,7 @@ namespace Priretra
             byt_ConnectionStatus = (byte)Asr.CONNECTION_STATUS.Connecting;
             {
                 byt_ConnectionStatus_bevor = byt_ConnectionStatus;
-                lab_Connection1.Invalidate();
+                ThreadSafe.Invalidate(lab_Connection1);
             }
             do
             {
@@ -107,8 +107,8 @@ namespace Priretra
                 if (byt_ConnectionStatus_bevor != byt_ConnectionStatus)
                 {
                     byt_ConnectionStatus_bevor = byt_ConnectionStatus;
-                    lab_Connection1.Invalidate();
-                    lab_Reader.Invalidate();
+                    ThreadSafe.Invalidate(lab_Connection1);
+                    ThreadSafe.Invalidate(lab_Reader);
                 }
             }
             while (bool_Stop_MyConnectionThread == false);
@@ -122,8 +122,8 @@ namespace Priretra
             // Cleared only after the link is closed, so a waiting Disconnect returns true only
             // once MyDleDevice.Disconnect has run.
             bool_MyConnectionThreadIsRunning = false;
-            lab_Connection1.Invalidate();
-            lab_Reader.Invalidate();
+            ThreadSafe.Invalidate(lab_Connection1);
+            ThreadSafe.Invalidate(lab_Reader);
         }
 		
         /// <summary>

@@ -307,6 +307,29 @@ namespace Priretra
         }
 
 
+        /// <summary>
+        /// Redraws a control from any thread. From a worker the redraw is only queued, so a UI
+        /// thread that waits for that worker is not blocked; once the window is gone nothing is
+        /// queued.
+        /// </summary>
+        public static void Invalidate(Control obj_Control)
+        {
+            if (obj_Control.InvokeRequired)
+            {
+                try
+                {
+                    if (obj_Control.IsHandleCreated) obj_Control.BeginInvoke(new MethodInvoker(obj_Control.Invalidate));
+                }
+                catch (System.InvalidOperationException)
+                {
+                }
+            }
+            else
+            {
+                obj_Control.Invalidate();
+            }
+        }
+
         // Set Text
         private delegate void delagate_Set_Button_Text(Button obj_Button, string str_Text);
         private delegate void delagate_Set_Form_Text(Form obj_Form, string str_Text);
