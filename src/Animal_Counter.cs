@@ -247,6 +247,8 @@ namespace Priretra
                 if(File_W != null)
                 {
                     File_W.Close();
+                    // Tags still arrive after the window is closed; they must not reach the closed writer.
+                    File_W = null;
                 }
             }
             catch (IOException Ex)

@@ -78,6 +78,7 @@ namespace Priretra
             config.FilePathDiagnosis = MyTools.CheckAndCreateDirectory(str_SettingsFolder, strAsrDiagnosisFolder);
             config.FilePathLogFile = MyTools.CheckAndCreateDirectory(str_SettingsFolder, strAsrLogFileFolder);
             config.Sound = true;
+            config.BtPeerHistory0 = config.BtPeerHistory1 = config.BtPeerHistory2 = config.BtPeerHistory3 = config.BtPeerHistory4 = "";
             Load_Settings(Path.Combine(str_SettingsFolder, strConfigFile));
 
             MyDleDevice = new DleProtocol();

@@ -263,12 +263,16 @@ namespace Priretra
 		private void dataGridView_TagData_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			if (dataGridView_TagData.SelectedCells.Count != 1) return;
+			// Mono also raises it for the cells of a row the read adds; only the edited (selected) cell counts.
+			if (!dataGridView_TagData.Rows[e.RowIndex].Cells[e.ColumnIndex].Selected) return;
 			if (dataGridView_TagData.SelectedCells[0].Value == null) return;
 			if (e.ColumnIndex == 0) return;
 			if (e.ColumnIndex < 11)
 			{
 				byte ch = MyTools.Convert_HEX_to_BYTE(dataGridView_TagData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
-				dataGridView_TagData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = MyTools.Convert_BYTE_to_HEX(ch);
+				// Mono raises CellValueChanged again for an unchanged value, so only a changed text is written back.
+				if (dataGridView_TagData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() != MyTools.Convert_BYTE_to_HEX(ch))
+					dataGridView_TagData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = MyTools.Convert_BYTE_to_HEX(ch);
 			}
 			dataGridView_TagData.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = System.Drawing.Color.Orange;
 		}

@@ -211,7 +211,7 @@ namespace Priretra.ReaderStandIn
                 case 161: Ok(Sample(d, 64, HdxLevel(d.Length > 3 ? d[3] : 0) * 0.75)); return true;
                 case 163: Ok(Sample(d, 16, HdxLevel(d.Length > 3 ? d[3] : 0))); return true;
                 case 162: Ok(Rows(120000, 1250, 16, f => Amplitude(cpHdx, f, 1) / 10)); return true;
-                case 164: Ok(Rows(114000, 1000, 41, Spectrum)); return true;
+                case 164: Ok(Rows(119200, 317, 64, Spectrum)); return true; // the 64 points HDX_Spectrum draws, 119.2 to 139.2 kHz
                 case 168: Ok(ReaderStatus(d)); return true;
                 case 171: Ok(TestSignal(d[0])); return true;
                 case 172: Ok(Bytes.Cat(Bytes.LE((ulong)(serial * 2654435761L) & 0xFFFFFFFF, 4), Bytes.LE((ulong)(StatusValue(65) - 10000), 4))); return true;
@@ -434,7 +434,7 @@ namespace Priretra.ReaderStandIn
             Refuse();
         }
 
-        /// <summary>HDX-RW (one page) and HDX-MPT (pages 1-17): read 13 bytes, write 8 or 10, lock.</summary>
+        /// <summary>HDX-RW (one page) and HDX-MPT (pages 1-17): read 13 bytes, write 8 or 10, lock. The status byte after the CRC carries the page number for HDX-MPT only (MyTools.Convert_HDX_Data_to_TagType).</summary>
         void Pages(Tag tag, byte cmd, int sub, byte[] a)
         {
             int page = cmd == 212 ? a[0] : 1;
@@ -443,7 +443,7 @@ namespace Priretra.ReaderStandIn
             byte[] p = tag.Blocks[page - 1];
             switch (sub)
             {
-                case 0x12: OkSub(Bytes.Cat(p, new[] { (byte)((page << 2) | (tag.Locked[page - 1] ? 2 : 0)), (byte)0x7E, (byte)0x7E })); return;
+                case 0x12: OkSub(Bytes.Cat(p, new[] { (byte)((cmd == 212 ? page << 2 : 0) | (tag.Locked[page - 1] ? 2 : 0)), (byte)0x7E, (byte)0x7E })); return;
                 case 0x14:
                     if (tag.Locked[page - 1] || (body.Length != 8 && body.Length != 10)) { Refuse(); return; }
                     Array.Copy(body, p, 8);
@@ -569,7 +569,7 @@ namespace Priretra.ReaderStandIn
         double Spectrum(double f)
         {
             double peaks = Math.Exp(-Math.Pow((f - 124200) / 1500, 2)) + Math.Exp(-Math.Pow((f - 134200) / 1500, 2));
-            return 20 + 1000 * HdxLevel(0) * peaks;
+            return 20 + 350 * HdxLevel(0) * peaks; // within the window's 360-pixel frame
         }
 
         /// <summary>Rows of 24-bit frequency and 16-bit value.</summary>
@@ -635,11 +635,14 @@ namespace Priretra.ReaderStandIn
             }
         }
 
-        /// <summary>One 6-byte record [1, type, 32-bit value] per requested type.</summary>
+        /// <summary>Every type StatusValue knows, answered when none is asked for.</summary>
+        static readonly byte[] StatusTypes = { 17, 18, 19, 20, 21, 22, 24, 35, 36, 49, 50, 51, 52, 53, 54, 55, 56, 57, 58, 65, 66, 67, 81, 82, 83, 97, 98, 113, 114 };
+
+        /// <summary>One 6-byte record [1, type, 32-bit value] per requested type, or per known type for an empty request.</summary>
         byte[] ReaderStatus(byte[] types)
         {
             var b = new List<byte>();
-            foreach (byte t in types.Length > 0 ? types : new byte[] { 18, 49, 52 })
+            foreach (byte t in types.Length > 0 ? types : StatusTypes)
             {
                 b.Add(1); b.Add(t); b.AddRange(Bytes.BE(StatusValue(t), 4));
             }
