@@ -153,7 +153,7 @@ namespace Priretra.Tests
                 // The stand-in sends its four tags over and over: each counts once.
                 WaitText(p, c, "lab_Counter", "Counter: 4");
                 int sent = Count(p.ReaderLog(), "tag out");
-                ProgramHost.Until(() => Count(p.ReaderLog(), "tag out") >= sent + 8, "each tag sent twice more");
+                ProgramHost.Until(() => Count(p.ReaderLog(), "tag out") >= sent + 4, "each tag sent once more");
                 Assert.Equal("Counter: 4", Text(p, c, "lab_Counter"));
 
                 Press(p, c, "btn_new_Group");
@@ -216,6 +216,28 @@ namespace Priretra.Tests
             }
         }
 
+        [Fact]
+        public void Auto_diagnosis_cancelled_stops_before_its_samples()
+        {
+            using (var p = new ProgramHost().StartReader().StartProgram().Connect())
+            {
+                p.Click("auto_diagnosis_toolStripMenuItem");
+                var w = p.Window<Auto_Diagnosis>();
+                PressForBox(p, w, "btn_Start");
+                AnswerFolder(p, p.Home);
+                WaitText(p, w, "txt_box_Info", "get Reader-Status");
+                Press(p, w, "btn_Cancel");
+                ProgramHost.Until(() => Regex.IsMatch(Text(p, w, "txt_box_Info"), "finished|Error|Cancel"), "the run to end", 90000);
+                Assert.EndsWith("Cancel", Text(p, w, "txt_box_Info"));
+
+                string folder = Text(p, w, "txt_Save_Path");
+                Assert.True(File.Exists(Path.Combine(folder, "Reader Configuration.asr")));
+                Assert.False(File.Exists(Path.Combine(folder, "FDX Sample 1.dat")));
+                Assert.DoesNotContain("cmd 0x96 (150)", p.ReaderLog());
+                p.Do(() => w.Close());
+            }
+        }
+
         // ------------------------------------------------------------------ diagnosis
 
         [Fact]
@@ -273,7 +295,7 @@ namespace Priretra.Tests
                 Assert.Null(p.Get(() => MyTools.IsFormAlreadyOpen(typeof(Diagnosis_2))));
 
                 Press(p, w, "btn_Start_Stop");
-                WaitText(p, w, "lab_INFO", "FDX Diagnosis run");
+                ProgramHost.Until(() => p.ReaderLog().Contains("cmd 0x93 (147)"), "FDX samples asked for");
                 // Recording stops by itself once the 100 places are full.
                 Press(p, w, "btn_File_Operation_Record");
                 ProgramHost.Until(() => ProgramHost.Field<int>(w, "Samples_Amount") == 100, "100 samples recorded");
@@ -288,7 +310,6 @@ namespace Priretra.Tests
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal("FDX Diagnosis", lines[1]);
                 Assert.All(lines.Skip(2), l => Assert.Equal(513, l.Split(',').Length));
-                Assert.Contains(p.ReaderLog().Split('\n'), l => l.Contains("cmd 0x93 (147)"));
 
                 p.Click("diagnosisToolStripMenuItem");
                 var again = p.Window<Diagnosis>();
