@@ -78,6 +78,14 @@ namespace Priretra.Tests
             p.Answer("OK");
         }
 
+        /// <summary>Opens a window from its Tools menu item, which the device's menu offers.</summary>
+        static T Open<T>(ProgramHost p, string item) where T : Form
+        {
+            Assert.True(p.Get(() => ProgramHost.Field<ToolStripMenuItem>(p.Form, item).Available), item + " offered");
+            p.Click(item);
+            return p.Window<T>();
+        }
+
         static int Count(string text, string part) { return Regex.Matches(text, Regex.Escape(part)).Count; }
 
         static string TagsFile(string lines)
@@ -94,8 +102,7 @@ namespace Priretra.Tests
         {
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
-                p.Click("monitorToolStripMenuItem");
-                var m = p.Window<Monitor>();
+                var m = Open<Monitor>(p, "monitorToolStripMenuItem");
                 var box = Ctl<RichTextBox>(m, "richTextBox_Monitor");
 
                 // "get serial nr." on the General tab, as a user presses it.
@@ -123,10 +130,8 @@ namespace Priretra.Tests
             // The stand-in's tags hold no HDX-ADV tag, so it refuses the HDX-ADV read.
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
-                p.Click("monitorToolStripMenuItem");
-                var m = p.Window<Monitor>();
-                p.Click("hDXADVTagReadWriteToolStripMenuItem");
-                var w = p.Window<HDX_ADV>();
+                var m = Open<Monitor>(p, "monitorToolStripMenuItem");
+                var w = Open<HDX_ADV>(p, "hDXADVTagReadWriteToolStripMenuItem");
 
                 Assert.Equal("Info: read HDX-ADV UID: failed (ACK)", Job(p, w, "btn_Read_UID", "Info: read HDX-ADV UID:"));
                 Assert.Equal("", Text(p, w, "txt_UID"));
@@ -145,7 +150,10 @@ namespace Priretra.Tests
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
                 string file = Path.Combine(p.Home, "count.txt");
-                p.Form.BeginInvoke((Action)(() => ProgramHost.Field<ToolStripMenuItem>(p.Form, "animalCounterToolStripMenuItem").PerformClick()));
+                var item = ProgramHost.Field<ToolStripMenuItem>(p.Form, "animalCounterToolStripMenuItem");
+                Assert.True(p.Get(() => item.Available));
+                // The counter asks for its file before its window opens.
+                p.Form.BeginInvoke((Action)(() => item.PerformClick()));
                 AnswerFile(p, file, "Save");
                 var c = p.Window<Animal_Counter>();
                 Assert.Equal(file, Text(p, c, "txt_File"));
@@ -181,8 +189,7 @@ namespace Priretra.Tests
         {
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
-                p.Click("auto_diagnosis_toolStripMenuItem");
-                var w = p.Window<Auto_Diagnosis>();
+                var w = Open<Auto_Diagnosis>(p, "auto_diagnosis_toolStripMenuItem");
                 PressForBox(p, w, "btn_Start");
                 AnswerFolder(p, p.Home);
                 ProgramHost.Until(() => Regex.IsMatch(Text(p, w, "txt_box_Info"), "finished|Error|Cancel"), "the run to end", 90000);
@@ -221,8 +228,7 @@ namespace Priretra.Tests
         {
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
-                p.Click("auto_diagnosis_toolStripMenuItem");
-                var w = p.Window<Auto_Diagnosis>();
+                var w = Open<Auto_Diagnosis>(p, "auto_diagnosis_toolStripMenuItem");
                 PressForBox(p, w, "btn_Start");
                 AnswerFolder(p, p.Home);
                 WaitText(p, w, "txt_box_Info", "get Reader-Status");
@@ -246,8 +252,7 @@ namespace Priretra.Tests
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
                 string file = Path.Combine(p.Home, "fdx.dat");
-                p.Click("diagnosisToolStripMenuItem");
-                var w = p.Window<Diagnosis_2>();
+                var w = Open<Diagnosis_2>(p, "diagnosisToolStripMenuItem");
                 Assert.Null(p.Get(() => MyTools.IsFormAlreadyOpen(typeof(Diagnosis))));
 
                 Press(p, w, "btn_Start_Stop");
@@ -270,8 +275,7 @@ namespace Priretra.Tests
                 Assert.All(lines.Skip(2), l => Assert.EndsWith(",39,16,9,", l));
                 Assert.All(lines.Skip(2), l => Assert.Equal(516, l.Split(',').Length));
 
-                p.Click("diagnosisToolStripMenuItem");
-                var again = p.Window<Diagnosis_2>();
+                var again = Open<Diagnosis_2>(p, "diagnosisToolStripMenuItem");
                 PressForBox(p, again, "File_Operation_Open_File");
                 AnswerFile(p, file, "Open");
                 ProgramHost.Until(() => p.Get(() => Ctl<HScrollBar>(again, "hScrollBar_Sample_Amount").Maximum) == recorded - 1, "the samples loaded");
@@ -290,8 +294,7 @@ namespace Priretra.Tests
             using (var p = new ProgramHost().StartReader("--version \"ABR200 V1.21\"").StartProgram().Connect())
             {
                 string file = Path.Combine(p.Home, "abr.dat");
-                p.Click("diagnosisToolStripMenuItem");
-                var w = p.Window<Diagnosis>();
+                var w = Open<Diagnosis>(p, "diagnosisToolStripMenuItem");
                 Assert.Null(p.Get(() => MyTools.IsFormAlreadyOpen(typeof(Diagnosis_2))));
 
                 Press(p, w, "btn_Start_Stop");
@@ -311,8 +314,7 @@ namespace Priretra.Tests
                 Assert.Equal("FDX Diagnosis", lines[1]);
                 Assert.All(lines.Skip(2), l => Assert.Equal(513, l.Split(',').Length));
 
-                p.Click("diagnosisToolStripMenuItem");
-                var again = p.Window<Diagnosis>();
+                var again = Open<Diagnosis>(p, "diagnosisToolStripMenuItem");
                 PressForBox(p, again, "btn_File_Operation_Open_File");
                 AnswerFile(p, file, "Open");
                 p.Do(() => Ctl<Label>(again, "lab_File_Operation_Playlengt").Invalidate());
@@ -326,15 +328,13 @@ namespace Priretra.Tests
         {
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
-                p.Click("diagnosisToolStripMenuItem");
-                var w = p.Window<Diagnosis_2>();
+                var w = Open<Diagnosis_2>(p, "diagnosisToolStripMenuItem");
                 Assert.False(p.Get(() => Ctl<RadioButton>(w, "radioButton_Sample_FDX_ADV").Visible));
                 Assert.False(p.Get(() => Ctl<Button>(w, "btn_Single").Visible));
                 p.Do(() => w.Close());
 
                 p.Do(() => Form1.config.Access = Form1.str_AccessIntern);
-                p.Click("diagnosisToolStripMenuItem");
-                w = p.Window<Diagnosis_2>();
+                w = Open<Diagnosis_2>(p, "diagnosisToolStripMenuItem");
                 Assert.True(p.Get(() => Ctl<RadioButton>(w, "radioButton_Sample_FDX_ADV").Visible));
                 Assert.True(p.Get(() => Ctl<Button>(w, "btn_Single").Visible));
                 p.Do(() => Ctl<RadioButton>(w, "radioButton_Sample_FDX_ADV").Checked = true);
@@ -353,8 +353,7 @@ namespace Priretra.Tests
         {
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
-                p.Click("hDXSpectrumToolStripMenuItem");
-                var w = p.Window<HDX_Spectrum>();
+                var w = Open<HDX_Spectrum>(p, "hDXSpectrumToolStripMenuItem");
                 Press(p, w, "btn_Start");
                 Point[] graph = null;
                 ProgramHost.Until(() => (graph = (Point[])ProgramHost.Field<Point[]>(typeof(HDX_Spectrum), "pt_Graph").Clone()).All(x => x != Point.Empty), "the spectrum drawn");
@@ -375,8 +374,7 @@ namespace Priretra.Tests
         {
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
-                p.Click("fDXADVTagReadWriteToolStripMenuItem");
-                var w = p.Window<FDX_ADV>();
+                var w = Open<FDX_ADV>(p, "fDXADVTagReadWriteToolStripMenuItem");
 
                 Assert.Equal("Info: read FDX-ADV UID: success", Job(p, w, "btn_Read_UID", "Info: read FDX-ADV UID:"));
                 // The UID is the first six bytes of the 64-bit code of 276 000000054321, least significant first.
@@ -412,8 +410,7 @@ namespace Priretra.Tests
         {
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
-                p.Click("fDXADVTagReadWriteToolStripMenuItem");
-                var w = p.Window<FDX_ADV>();
+                var w = Open<FDX_ADV>(p, "fDXADVTagReadWriteToolStripMenuItem");
                 p.Do(() => { Ctl<ComboBox>(w, "comboBox_Startblock").SelectedItem = "3"; Ctl<TextBox>(w, "txt_WriteData_Hex").Text = "41 42 43"; });
                 Assert.Equal("Info: write FDX-ADV block 3: failed (write data must be 4 hex bytes)", Job(p, w, "btn_Write_Tag", "Info: write FDX-ADV block 3:"));
                 p.Do(() => { Ctl<TextBox>(w, "txt_UID").Text = "31 D4 00 00 00"; Ctl<TextBox>(w, "txt_WriteData_Hex").Text = "41 42 43 44"; });
@@ -437,8 +434,7 @@ namespace Priretra.Tests
             string tags = TagsFile("276 000000011111 HDX-ADV 1\n");
             using (var p = new ProgramHost().StartReader("--tags \"" + tags + "\"").StartProgram().Connect())
             {
-                p.Click("hDXADVTagReadWriteToolStripMenuItem");
-                var w = p.Window<HDX_ADV>();
+                var w = Open<HDX_ADV>(p, "hDXADVTagReadWriteToolStripMenuItem");
                 Assert.Equal("Info: read HDX-ADV UID: success", Job(p, w, "btn_Read_UID", "Info: read HDX-ADV UID:"));
                 Assert.Equal("67 2B 00 00 00 45", Text(p, w, "txt_UID"));
 
@@ -460,8 +456,7 @@ namespace Priretra.Tests
         {
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
             {
-                p.Click("hDXRWTagReadWriteToolStripMenuItem");
-                var w = p.Window<HDX_RW>();
+                var w = Open<HDX_RW>(p, "hDXRWTagReadWriteToolStripMenuItem");
                 var grid = Ctl<DataGridView>(w, "dataGridView_TagData");
                 Func<string> row = () => p.Get(() => string.Join(" ", grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
 
@@ -492,8 +487,7 @@ namespace Priretra.Tests
             string tags = TagsFile("250 000000022222 HDX-MPT 1\n");
             using (var p = new ProgramHost().StartReader("--tags \"" + tags + "\"").StartProgram().Connect())
             {
-                p.Click("hDXMPTagReadWriteToolStripMenuItem");
-                var w = p.Window<HDX_MPT>();
+                var w = Open<HDX_MPT>(p, "hDXMPTagReadWriteToolStripMenuItem");
                 var grid = Ctl<DataGridView>(w, "dataGridView_TagData");
                 Func<int, string> row = r => p.Get(() => string.Join(" ", grid.Rows[r].Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
                 Func<int> orange = () => p.Get(() => grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Count(c => c.Style.BackColor == Color.Orange));
