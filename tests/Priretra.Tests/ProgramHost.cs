@@ -112,11 +112,13 @@ namespace Priretra.Tests
             }
         }
 
-        /// <summary>A private or public field of the object, by name.</summary>
+        /// <summary>A private or public field of the object or of a base class, by name.</summary>
         public static T Field<T>(object o, string name)
         {
             Type t = o as Type ?? o.GetType();
-            FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            FieldInfo f = null;
+            for (; f == null && t != null; t = t.BaseType)
+                f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             return (T)f.GetValue(o is Type ? null : o);
         }
 
@@ -171,7 +173,7 @@ namespace Priretra.Tests
             if (standIn != null && !standIn.HasExited) { standIn.Kill(); standIn.WaitForExit(5000); }
             if (Form != null && ui.IsAlive)
             {
-                try { Do(() => Form1.config.Sound = false); Form.Disconnect(); Thread.Sleep(800); } catch (Exception) { }
+                try { Do(() => Form1.config.Sound = false); Form.Disconnect(); Until(() => !Form.bool_MyConnectionThreadIsRunning, "link closed"); Thread.Sleep(800); } catch (Exception) { }
                 // Tool windows left open would be found by the next test's menu items.
                 try { Do(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray()) f.Close(); }); } catch (Exception) { }
                 try { Do(() => Form.Close()); } catch (Exception) { }
