@@ -169,7 +169,7 @@ namespace Priretra
 
    /// <summary>
    /// Reader codes as stored in config.Device, for the tuning reads of Form1. Only the ASR650 V1
-   /// and V2 have a PRIRETRA_DEVICE member; the others get codes from 1400 up.
+   /// and V2 and the ASR550 have a PRIRETRA_DEVICE member; the others get codes from 1400 up.
    /// </summary>
    public enum D_ASR_ObidSerialisationTyp
    {
@@ -190,7 +190,7 @@ namespace Priretra
       int_ASR650_V4          = 1412,
       int_ASR650_V5          = 1413,
       int_ASR_650_T1_Typ1_V6 = 1414,
-      int_ASR550_V0          = 1415,
+      int_ASR550_V0          = (int)Form1.PRIRETRA_DEVICE.ASR550,
       int_ASR550_V1          = 1416,
       int_ASR550_V2          = 1417,
       int_SLID_V0            = 1418,

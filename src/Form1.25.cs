@@ -668,6 +668,7 @@ namespace Priretra
             this.comboBox_BT_History.Name = "comboBox_BT_History";
             this.comboBox_BT_History.Size = new System.Drawing.Size(233, 21);
             this.comboBox_BT_History.TabIndex = 3;
+            this.comboBox_BT_History.SelectedIndexChanged += new System.EventHandler(this.comboBox_BT_History_SelectedIndexChanged);
             // 
             // txt_BT_PeerName
             // 
@@ -682,6 +683,7 @@ namespace Priretra
             this.txt_BT_PeerAddress.Name = "txt_BT_PeerAddress";
             this.txt_BT_PeerAddress.Size = new System.Drawing.Size(96, 20);
             this.txt_BT_PeerAddress.TabIndex = 1;
+            this.txt_BT_PeerAddress.TextChanged += new System.EventHandler(this.txt_BT_Peer_Address_TextChanged);
             // 
             // btn_get_BT_PeerAddress
             // 

@@ -243,6 +243,7 @@ namespace Priretra
             this.radioButton_WLAN_Protocol_TCP_Server.TabStop = true;
             this.radioButton_WLAN_Protocol_TCP_Server.Text = "TCP Server (Slave)";
             this.radioButton_WLAN_Protocol_TCP_Server.UseVisualStyleBackColor = true;
+            this.radioButton_WLAN_Protocol_TCP_Server.CheckedChanged += new System.EventHandler(this.radioButton_WLAN_Protocol_CheckedChanged);
             // 
             // radioButton_WLAN_Protocol_UDP
             // 
@@ -254,6 +255,7 @@ namespace Priretra
             this.radioButton_WLAN_Protocol_UDP.TabStop = true;
             this.radioButton_WLAN_Protocol_UDP.Text = "UDP";
             this.radioButton_WLAN_Protocol_UDP.UseVisualStyleBackColor = true;
+            this.radioButton_WLAN_Protocol_UDP.CheckedChanged += new System.EventHandler(this.radioButton_WLAN_Protocol_CheckedChanged);
             // 
             // radioButton_WLAN_Protocol_TCP_Client
             // 
@@ -265,6 +267,7 @@ namespace Priretra
             this.radioButton_WLAN_Protocol_TCP_Client.TabStop = true;
             this.radioButton_WLAN_Protocol_TCP_Client.Text = "TCP Client (Master)";
             this.radioButton_WLAN_Protocol_TCP_Client.UseVisualStyleBackColor = true;
+            this.radioButton_WLAN_Protocol_TCP_Client.CheckedChanged += new System.EventHandler(this.radioButton_WLAN_Protocol_CheckedChanged);
             // 
             // btn_get_WLAN_Protocol
             // 
@@ -565,6 +568,7 @@ namespace Priretra
             this.txt_WLAN_AP_Key.Size = new System.Drawing.Size(192, 20);
             this.txt_WLAN_AP_Key.TabIndex = 7;
             this.txt_WLAN_AP_Key.Text = "KEY";
+            this.txt_WLAN_AP_Key.TextChanged += new System.EventHandler(this.txt_WLAN_AP_KEY_TextChanged);
             // 
             // lab_WLAN_AP_KEY
             // 
@@ -582,6 +586,7 @@ namespace Priretra
             this.txt_WLAN_AP_Password.Size = new System.Drawing.Size(ASR550_Pelvabex_Update_Version, 20);
             this.txt_WLAN_AP_Password.TabIndex = 6;
             this.txt_WLAN_AP_Password.Text = "password";
+            this.txt_WLAN_AP_Password.TextChanged += new System.EventHandler(this.txt_WLAN_AP_PASS_TextChanged);
             // 
             // lab_WLAN_AP_PASS
             // 
@@ -607,6 +612,7 @@ namespace Priretra
             this.comboBox_WLAN_AP_Authentication.Name = "comboBox_WLAN_AP_Authentication";
             this.comboBox_WLAN_AP_Authentication.Size = new System.Drawing.Size(149, 21);
             this.comboBox_WLAN_AP_Authentication.TabIndex = 5;
+            this.comboBox_WLAN_AP_Authentication.SelectedIndexChanged += new System.EventHandler(this.comboBox_WLAN_AP_AUTH_SelectedIndexChanged);
             // 
             // lab_WLAN_AP_AUTH
             // 

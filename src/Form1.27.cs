@@ -321,6 +321,7 @@ namespace Priretra
             this.radioButton_LAN_Protocol_TCP_Server.TabStop = true;
             this.radioButton_LAN_Protocol_TCP_Server.Text = "TCP Server (Slave)";
             this.radioButton_LAN_Protocol_TCP_Server.UseVisualStyleBackColor = true;
+            this.radioButton_LAN_Protocol_TCP_Server.CheckedChanged += new System.EventHandler(this.radioButton_LAN_Protocol_CheckedChanged);
             // 
             // radioButton_LAN_Protocol_UDP
             //
@@ -332,6 +333,7 @@ namespace Priretra
             this.radioButton_LAN_Protocol_UDP.TabStop = true;
             this.radioButton_LAN_Protocol_UDP.Text = "UDP";
             this.radioButton_LAN_Protocol_UDP.UseVisualStyleBackColor = true;
+            this.radioButton_LAN_Protocol_UDP.CheckedChanged += new System.EventHandler(this.radioButton_LAN_Protocol_CheckedChanged);
             // 
             // radioButton_LAN_Protocol_TCP_Client
             //
@@ -343,6 +345,7 @@ namespace Priretra
             this.radioButton_LAN_Protocol_TCP_Client.TabStop = true;
             this.radioButton_LAN_Protocol_TCP_Client.Text = "TCP Client (Master)";
             this.radioButton_LAN_Protocol_TCP_Client.UseVisualStyleBackColor = true;
+            this.radioButton_LAN_Protocol_TCP_Client.CheckedChanged += new System.EventHandler(this.radioButton_LAN_Protocol_CheckedChanged);
             // 
             // btn_get_LAN_Protocol
             // 

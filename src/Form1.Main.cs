@@ -78,7 +78,9 @@ namespace Priretra
             config.FilePathDiagnosis = MyTools.CheckAndCreateDirectory(str_SettingsFolder, strAsrDiagnosisFolder);
             config.FilePathLogFile = MyTools.CheckAndCreateDirectory(str_SettingsFolder, strAsrLogFileFolder);
             config.Sound = true;
+            config.BtPeerHistory0 = config.BtPeerHistory1 = config.BtPeerHistory2 = config.BtPeerHistory3 = config.BtPeerHistory4 = "";
             Load_Settings(Path.Combine(str_SettingsFolder, strConfigFile));
+            initBtPeerHistory();
 
             MyDleDevice = new DleProtocol();
 
