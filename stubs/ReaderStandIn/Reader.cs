@@ -517,9 +517,10 @@ namespace Priretra.ReaderStandIn
             return b.ToArray();
         }
 
+        /// <summary>Antenna voltage in V (the host shows it with a "V"), phase, CP FDX and HDX, status, antenna, impedance.</summary>
         byte[] AntennaState(int ant)
         {
-            return Bytes.Cat(Bytes.BE(Amplitude(cpFdx, F134, ant), 2),
+            return Bytes.Cat(Bytes.BE(Amplitude(cpFdx, F134, ant) / 1000, 2),
                 new[] { (byte)Phase(cpFdx, F134, ant), (byte)cpFdx, (byte)cpHdx, TuneStatus(), (byte)ant },
                 Bytes.BE(Impedance(cpFdx, F134, ant), 2));
         }
@@ -527,7 +528,7 @@ namespace Priretra.ReaderStandIn
         byte[] DeviceCheck()
         {
             int a = Amplitude(cpFdx, F134, 1);
-            return Bytes.Cat(Bytes.BE(StatusValue(18), 2), Bytes.BE(StatusValue(20), 2), Bytes.BE(a, 2),
+            return Bytes.Cat(Bytes.BE(StatusValue(18), 2), Bytes.BE(StatusValue(20), 2), Bytes.BE(a / 1000, 2),   // supply and RF in mV, antenna in V
                 new[] { (byte)Phase(cpFdx, F134, 1) }, Bytes.BE(a / 100, 2), Bytes.BE(a / 120, 2));
         }
 
@@ -639,7 +640,8 @@ namespace Priretra.ReaderStandIn
         byte[] ReaderStatus(byte[] types)
         {
             var b = new List<byte>();
-            foreach (byte t in types.Length > 0 ? types : new byte[] { 18, 49, 52 })
+            // No type asked for: every value this reader has.
+            foreach (byte t in types.Length > 0 ? types : new byte[] { 17, 18, 19, 20, 21, 22, 24, 35, 36, 49, 50, 51, 52, 53, 54, 55, 56, 57, 58, 65, 66, 67, 81, 82, 83, 97, 98, 113, 114 })
             {
                 b.Add(1); b.Add(t); b.AddRange(Bytes.BE(StatusValue(t), 4));
             }
@@ -715,9 +717,9 @@ namespace Priretra.ReaderStandIn
         {
             switch (K(cmd, sub))
             {
-                case (157 << 8) | 0x02: // LAN status: enabled, link, DHCP, IP, mask, gateway, local port, clients
-                    return Bytes.Cat(store[K(157, 0x11)], new byte[] { 1 }, store[K(157, 0x21)], store[K(157, 0x23)], store[K(157, 0x25)],
-                        store[K(157, 0x27)], store[K(157, 0x35)], new[] { (byte)links.Count });
+                case (157 << 8) | 0x02: // LAN status as Form1.get_LAN_Status reads it: state (0 off, 4 LAN, 5 port connected), DHCP, IP, mask, gateway, DNS (the gateway)
+                    return Bytes.Cat(new[] { (byte)(store[K(157, 0x11)][0] == 0 ? 0 : links.Count > 0 ? 5 : 4) }, store[K(157, 0x21)], store[K(157, 0x23)],
+                        store[K(157, 0x25)], store[K(157, 0x27)], store[K(157, 0x27)]);
                 case (159 << 8) | 0x0A: return Bytes.BE(BatteryMv() * 4095 / 5000, 2);
                 case (159 << 8) | 0x28: return Bytes.BE(3300 * 4095 / 5000, 2);
                 case (156 << 8) | 0xA1: // UHF RSSI, two bytes per antenna port, nibbles I and Q

@@ -160,8 +160,11 @@ namespace Priretra.Tests
                 Text(p, "txt_SerialNumber", "");
                 Ok(p, "btn_get_Version");
                 Ok(p, "btn_get_SerialNumber");
+                Assert.False(p.Get(() => C<GroupBox>(p, "groupBox_UserId").Visible));   // the ASR650 has no user id
                 Assert.Equal("ASR650 V2.20", Text(p, "txt_Reader_Version"));
                 Assert.Equal("0087654321", Text(p, "txt_SerialNumber"));
+                Ok(p, "btn_Device_Check");
+                Assert.Equal("12000 mV 12000 mV 29 V -2°", string.Join(" ", new[] { "txt_Device_Check_Uin", "txt_Device_Check_Urf", "txt_Device_Check_Uantenne", "txt_Device_Check_Phase" }.Select(f => Text(p, f))));
 
                 Check(p, "radioButton_Mode_Trigger_Mode", true);
                 Text(p, "txt_Operation_Mode_Delaytime", "720");   // rounded down to 50 ms steps
@@ -193,6 +196,20 @@ namespace Priretra.Tests
                 Assert.False(Checked(p, "checkBox_Transponder_H4002"));
                 Assert.Equal("7 - 0x07", Text(p, "comboBox_Device_Address"));
                 Assert.Equal("19200", Text(p, "comboBox_Baud_Rate"));
+            }
+        }
+
+        [Fact]
+        public void User_id_is_shown_and_read_for_an_ASR550()
+        {
+            using (var p = Start("--version \"ASR550 V1.82\" --userid 004711"))
+            {
+                Show(p, "tabPage_Reader");
+                Assert.True(p.Get(() => C<GroupBox>(p, "groupBox_UserId").Visible));
+                Assert.Equal("004711", Text(p, "txt_Reader_UserId"));
+                Text(p, "txt_Reader_UserId", "");
+                Ok(p, "btn_get_UserId");
+                Assert.Equal("004711", Text(p, "txt_Reader_UserId"));
             }
         }
 
@@ -343,14 +360,15 @@ namespace Priretra.Tests
                 Show(p, "tabPage_TX_RX");
                 Ok(p, "btn_set_RF_Activation_Off");
                 Assert.True(Checked(p, "radioButton_RF_Activation_Off"));
-                int log = p.ReaderLog().Length;
-                System.Threading.Thread.Sleep(1200);
-                Assert.DoesNotContain("tag out", LogSince(p, log));   // no field, no tags
                 Check(p, "radioButton_RF_Activation_On", true);
                 Ok(p, "btn_get_RF_Activation");
                 Assert.True(Checked(p, "radioButton_RF_Activation_Off"));
+                Show(p, "tabPage_Tuning");
+                Ok(p, "btn_Tuning_get_Tuning");
+                Assert.Equal("0 V ERROR 2", Text(p, "txt_Tuning_Data_Uant") + " " + Text(p, "txt_Tuning_Data_Status"));   // no field
+                Show(p, "tabPage_TX_RX");
                 Ok(p, "btn_set_RF_Activation_On");
-                log = p.ReaderLog().Length;
+                int log = p.ReaderLog().Length;
                 ProgramHost.Until(() => LogSince(p, log).Contains("tag out"), "tags again with the field on");
 
                 Check(p, "radioButton_RF_Power_ASR650_V2_Step_3", true);   // 30 %
@@ -650,6 +668,220 @@ namespace Priretra.Tests
                 Assert.Equal(2, Index(p, "comboBox_WLAN_AP_Authentication"));
                 Assert.Equal("secret12secret12", Text(p, "txt_WLAN_AP_Password"));
                 Assert.True(Checked(p, "radioButton_WLAN_AP_JoinAny"));
+            }
+        }
+
+        // ------------------------------------------------------------------ J47 LAN
+
+        [Fact]
+        public void LAN_tab_shows_the_module_status_and_sets_only_with_reader_priority()
+        {
+            using (var p = Start())
+            {
+                Show(p, "tabPage_LAN");
+                Assert.Equal("AET100 V1.10", Text(p, "txt_LAN_Version"));
+                Assert.Equal("00:50:C2:BC:61:4E", Text(p, "txt_LAN_MAC"));
+                Assert.Equal("ReaderStandIn", Text(p, "txt_LAN_DeviceName"));
+                Assert.Equal("Status:\ton/port connected\nIPv4-Address:\t127.0.0.1\nSubnet:\t255.0.0.0\nGateway:\t127.0.0.1\nDNS:\t\t127.0.0.1\n",
+                    Text(p, "richTextBox_LAN_Status"));
+
+                // With the LAN module's own settings first, the reader's set buttons are off.
+                string[] sets = { "btn_set_LAN_DeviceName", "btn_set_LAN_Protocol", "btn_set_LAN_LocalPort", "btn_set_LAN_RemoteIp", "btn_set_LAN_RemotePort", "btn_open_LAN_DHCP_seetings" };
+                Assert.True(Checked(p, "radioButton_LAN_ConfigPriority_LAN"));
+                Assert.All(sets, b => Assert.False(p.Get(() => C<Button>(p, b).Enabled)));
+                Check(p, "radioButton_LAN_ConfigPriority_Reader", true);
+                Assert.All(sets, b => Assert.True(p.Get(() => C<Button>(p, b).Enabled)));
+                Ok(p, "btn_set_LAN_ConfigPriority");
+
+                Text(p, "txt_LAN_DeviceName", "Barn-7");
+                Ok(p, "btn_set_LAN_DeviceName");
+                Check(p, "radioButton_LAN_Protocol_TCP_Server", true);
+                Assert.False(p.Get(() => C<GroupBox>(p, "groupBox_LAN_RemoteIp").Enabled));
+                Check(p, "radioButton_LAN_Protocol_TCP_Client", true);
+                Assert.False(p.Get(() => C<GroupBox>(p, "groupBox_LAN_LocalPort").Enabled));
+                Assert.True(p.Get(() => C<GroupBox>(p, "groupBox_LAN_RemoteIp").Enabled));
+                Ok(p, "btn_set_LAN_Protocol");
+                int log = p.ReaderLog().Length;
+                Ok(p, "btn_set_LAN_RemoteIp");
+                Assert.Contains("cmd 0x9D (157) dst 0xFF data [28 7F 00 00 01]", LogSince(p, log));
+                Text(p, "txt_LAN_RemotePort", "4002");
+                Ok(p, "btn_set_LAN_RemotePort");
+
+                Check(p, "radioButton_LAN_ConfigPriority_LAN", true);
+                Check(p, "radioButton_LAN_Protocol_UDP", true);
+                foreach (var f in new[] { "txt_LAN_DeviceName", "txt_LAN_RemotePort", "txt_LAN_RemoteIp_0" }) Text(p, f, "");
+                Ok(p, "btn_LAN_get_all");
+                Assert.True(Checked(p, "radioButton_LAN_ConfigPriority_Reader"));
+                Assert.True(Checked(p, "radioButton_LAN_Protocol_TCP_Client"));
+                Assert.Equal("Barn-7", Text(p, "txt_LAN_DeviceName"));
+                Assert.Equal("4002", Text(p, "txt_LAN_RemotePort"));
+                Assert.Equal("127", Text(p, "txt_LAN_RemoteIp_0"));
+            }
+        }
+
+        [Fact]
+        public void LanDHCP_window_reads_the_module_address_and_sets_DHCP_and_the_netmask()
+        {
+            using (var p = Start())
+            {
+                Show(p, "tabPage_LAN");
+                Check(p, "radioButton_LAN_ConfigPriority_Reader", true);
+                p.Click("btn_open_LAN_DHCP_seetings");
+                var dhcp = p.Window<LanDHCP>();
+                var info = ProgramHost.Field<TextBox>(dhcp, "txt_Info_Box");
+                Func<string, string> text = n => p.Get(() => ProgramHost.Field<Control>(dhcp, n).Text);
+                Func<string, string> address = n => string.Join(".", Enumerable.Range(0, 4).Select(i => text(n + i)));
+                Action<string> run = b =>
+                {
+                    p.Do(() => ProgramHost.Field<Button>(dhcp, b).PerformClick());
+                    ProgramHost.Until(() => Regex.IsMatch(p.Get(() => info.Text), "(success|failed)$") && !LanDHCP.bool_MyInfoThreadIsRunning, b + " done");
+                    Assert.EndsWith("success", p.Get(() => info.Text));
+                };
+                ProgramHost.Until(() => p.Get(() => info.Text).EndsWith("success") && !LanDHCP.bool_MyInfoThreadIsRunning, "the window's first read");
+                Assert.Equal("127.0.0.1 255.0.0.0 127.0.0.1", address("txt_LAN_IpAddress_") + " " + address("txt_LAN_Netmask_") + " " + address("txt_LAN_Gateway_"));
+                var ipGroup = ProgramHost.Field<GroupBox>(dhcp, "groupBox_LAN_IpAddress");
+                Assert.True(p.Get(() => ipGroup.Enabled));   // DHCP off: the address is set by hand
+
+                p.Do(() => ProgramHost.Field<TextBox>(dhcp, "txt_LAN_Netmask_1").Text = "255");
+                run("btn_set_LAN_NetMask");
+                p.Do(() => ProgramHost.Field<RadioButton>(dhcp, "radioButton_LAN_DHCP_Enable").Checked = true);
+                Assert.False(p.Get(() => ipGroup.Enabled));
+                run("btn_set_LAN_DHCP");
+                p.Do(() => { ProgramHost.Field<RadioButton>(dhcp, "radioButton_LAN_DHCP_Disable").Checked = true; ProgramHost.Field<TextBox>(dhcp, "txt_LAN_Netmask_1").Text = ""; });
+                run("btn_LAN_get_all_2");
+                Assert.True(p.Get(() => ProgramHost.Field<RadioButton>(dhcp, "radioButton_LAN_DHCP_Enable").Checked));
+                Assert.Equal("255.255.0.0", address("txt_LAN_Netmask_"));
+                p.Do(() => dhcp.Close());
+
+                Ok(p, "btn_get_LAN_Status");
+                Assert.Contains("Subnet:\t255.255.0.0\n", Text(p, "richTextBox_LAN_Status"));
+                Ok(p, "btn_LAN_get_all");
+                Assert.True(Checked(p, "radioButton_LAN_DHCP_Enable"));
+            }
+        }
+
+        // ------------------------------------------------------------------ J48 Mux
+
+        [Fact]
+        public void Mux_tab_lists_the_antennas_and_a_disabled_antenna_reads_no_more_tags()
+        {
+            using (var p = Start())
+            {
+                Show(p, "tabPage_Mux");
+                var grid = C<DataGridView>(p, "dataGridView_Mux");
+                Func<string[]> rows = () => p.Get(() => grid.Rows.Cast<DataGridViewRow>()
+                    .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray());
+                Assert.Equal(Form1.MuxTyp.AAS100, Text(p, "lab_Mux_TypSize"));
+                Assert.Equal(new[] { "1 29V -2° 20 5 OK True", "2 26V 29° 20 5 OK True", "3 19V 48° 20 7 OK True", "4 15V 59° 20 9 OK True" }, rows());
+
+                p.Do(() => grid.Rows[1].Cells[6].Value = false);
+                Ok(p, "btn_set_Mux_Antenna_Enable");
+                Value(p, "trackBar_Mux_Speed", 5);
+                Ok(p, "btn_set_Mux_Speed");
+                Ok(p, "btn_set_Save_Mux_Settings");
+                int log = p.ReaderLog().Length;
+                ProgramHost.Until(() => System.Text.RegularExpressions.Regex.Matches(LogSince(p, log), "tag out").Count >= 6, "six tags read");
+                Assert.DoesNotContain(" ant 2 ", LogSince(p, log));
+
+                Value(p, "trackBar_Mux_Speed", 1);
+                Ok(p, "btn_get_Mux_Speed");
+                Ok(p, "btn_get_Mux_Antenna_Status");
+                Assert.Equal(5, Value(p, "trackBar_Mux_Speed"));
+                Assert.Equal("5 Slots per Antenna", Text(p, "lab_Mux_Speed_Info"));
+                Assert.Equal(new[] { "True", "False", "True", "True" }, rows().Select(r => r.Split(' ').Last()).ToArray());
+
+                // With a multiplexer, the requested-ID mode offers the antenna for "get Last ID".
+                var last = C<ComboBox>(p, "comboBox_get_last_ID");
+                Assert.False(p.Get(() => last.Visible));
+                Check(p, "radioButton_Mode_Requested_ID_output", true);
+                Show(p, "tabPage_Main");
+                Assert.True(p.Get(() => last.Visible));
+            }
+        }
+
+        // ------------------------------------------------------------------ J49 Reader status
+
+        [Fact]
+        public void Reader_status_tab_shows_only_with_the_internal_access_level_and_reads_the_ASR650_values()
+        {
+            using (var p = Start())
+            {
+                Assert.False(Shown(p, "tabPage_ReaderStatus"));
+                // The Info window's key sequence sets the level; reading all again sets up the window for it.
+                p.Do(() => Form1.config.Access = Form1.str_AccessIntern);
+                Ok(p, "btn_read_all");
+                Assert.True(Shown(p, "tabPage_ReaderStatus"));
+                Show(p, "tabPage_ReaderStatus");
+                Assert.True(p.Get(() => C<Panel>(p, "panel_Reader_Status_ASR650").Visible));
+                Ok(p, "btn_ReaderStatus_ASR650_PowerSupplyVoltage");
+                Ok(p, "btn_ReaderStatus_ASR650_Temperature");
+                Ok(p, "btn_ReaderStatus_ASR650_Antenna");
+                string[] fields = { "txt_ReaderStatus_ASR650_PowerSupplyVoltage_U_In", "txt_ReaderStatus_ASR650_PowerSupplyVoltage_U_Rf", "txt_ReaderStatus_ASR650_Temperature_µC",
+                    "txt_ReaderStatus_ASR650_Antenna_U_Ant", "txt_ReaderStatus_ASR650_Antenna_Phase", "txt_ReaderStatus_ASR650_Antenna_CP_FDX",
+                    "txt_ReaderStatus_ASR650_Antenna_Status", "txt_ReaderStatus_ASR650_Antenna_Impedance" };
+                const string values = "12.0 V | 12.00 V | 40.0 °C | 30.0 V | -2° | 20 | OK | 5 Ω";
+                Assert.Equal(values, string.Join(" | ", fields.Select(f => Text(p, f))));
+                foreach (string f in fields) Text(p, f, "");
+                Ok(p, "btn_ReaderStatus_get_all");
+                Assert.Equal(values, string.Join(" | ", fields.Select(f => Text(p, f))));   // all values in one request
+                Assert.Equal("899 mV | 640 mV | 0 mV (SyncOff)", string.Join(" | ", new[] { "txt_ReaderStatus_Receiver_FDX_Mean", "txt_ReaderStatus_Receiver_HDX_Mean", "txt_ReaderStatus_Wirelesssync_Level" }.Select(f => Text(p, f))));
+            }
+        }
+
+        // ------------------------------------------------------------------ J50 Priretra Intern
+
+        [Fact]
+        public void Intern_tab_reads_FDX_B_raw_data_the_HitagS_temperature_and_the_FDX_ADV_memory()
+        {
+            using (var p = Start())
+            {
+                Assert.True(Shown(p, "tabPage_Priretra_Intern"));
+                Show(p, "tabPage_Priretra_Intern");
+                Ok(p, "btn_FDX_B_RawData");
+                string bits = Text(p, "txt_FDX_B_RawData");
+                // 20 words of 32 bits; the reader's 16 bytes of telegram fill the first four.
+                Assert.Equal(640, bits.Length);
+                Assert.Contains('1', bits.Substring(0, 128));
+                Assert.DoesNotContain('1', bits.Substring(128));
+                Ok(p, "btn_Hitag_S_Get_Temperatur");
+                Assert.Equal("30.0°C", Text(p, "lab_Hitag_S_Temperatur"));
+
+                // The FDX-ADV tag 276 000000054321 on antenna 2: its UID is the first 6 bytes of its code.
+                p.Click("btn_FDX_ADV_Read_UID");
+                ProgramHost.Until(() => Text(p, "txt_FDX_ADV") == "31 D4 00 00 00 45 ", "the FDX-ADV UID shown");
+                p.Click("btn_FDX_ADV_Read_Block");
+                Assert.Equal("31 D4 00 00 ", Text(p, "txt_FDX_ADV"));
+                p.Click("btn_FDX_ADV_Read_Block_0xFF");
+                Assert.Equal("NAK", Text(p, "txt_FDX_ADV"));   // the tag has 32 blocks
+            }
+        }
+
+        // ------------------------------------------------------------------ J51 BT-RF channel
+
+        [Fact]
+        public void BT_RF_tab_sends_the_chosen_test_channel_to_the_Bluetooth_module()
+        {
+            using (var p = Start())
+            {
+                // No reader model shows the page; it is there for the Bluetooth radio test.
+                Assert.False(Shown(p, "tabPage_BT_RF"));
+                p.Do(() => ProgramHost.Call(p.Form, "tab_BT_RF_Visible", true));
+                Show(p, "tabPage_BT_RF");
+                var channels = new[] { Tuple.Create("radioButton_BT_RF_CH_0", "00"), Tuple.Create("radioButton_BT_RF_CH_39", "27"), Tuple.Create("radioButton_BT_RF_CH_78", "4E") };
+                foreach (var c in channels)
+                {
+                    Check(p, c.Item1, true);
+                    int log = p.ReaderLog().Length;
+                    Ok(p, "btn_BT_RF_Set");
+                    Assert.Contains("cmd 0x9F (159) dst 0xFF data [F0 " + c.Item2 + "]", LogSince(p, log));
+                }
+                // Moving the bar switches to a manual channel.
+                Value(p, "trackBar_BT_RF", 12);
+                Assert.True(Checked(p, "radioButton_BT_RF_Off"));
+                Assert.Equal("Manuel - 12", Text(p, "radioButton_BT_RF_Off"));
+                int at = p.ReaderLog().Length;
+                Ok(p, "btn_BT_RF_Set");
+                Assert.Contains("cmd 0x9F (159) dst 0xFF data [F0 0C]", LogSince(p, at));
             }
         }
     }
