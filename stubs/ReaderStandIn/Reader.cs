@@ -18,7 +18,7 @@ namespace Priretra.ReaderStandIn
         static readonly Dictionary<int, int> StartValues = new Dictionary<int, int>
         {
             { 47, 1 }, { 49, 0 }, { 50, 2 }, { 51, 0x9E }, { 52, 10 }, { 53, 10 }, { 54, 1 }, { 56, 4 }, { 58, 5 },
-            { 63, 1 }, { 64, 1 }, { 65, 1 }, { 68, 4 }, { 69, 100 }, { 81, 50 }, { 82, 50 }, { 98, 10 }, { 99, 10 },
+            { 63, 1 }, { 64, 1 }, { 65, 1 }, { 68, 4 }, { 69, 100 }, { 72, 100 }, { 73, 20 }, { 81, 50 }, { 82, 50 }, { 98, 10 }, { 99, 10 },
             { 100, 3 }, { 113, 1 }, { 114, 1 }, { 115, 1 }, { 116, 1 }, { 117, 1 }, { 122, 5 }, { 123, 1 }, { 160, 27 }, { 161, 255 }
         };
 
@@ -517,9 +517,10 @@ namespace Priretra.ReaderStandIn
             return b.ToArray();
         }
 
+        /// <summary>Antenna voltage in V (the host shows it with a "V"), phase, CP FDX and HDX, status, antenna, impedance.</summary>
         byte[] AntennaState(int ant)
         {
-            return Bytes.Cat(Bytes.BE(Amplitude(cpFdx, F134, ant), 2),
+            return Bytes.Cat(Bytes.BE(Amplitude(cpFdx, F134, ant) / 1000, 2),
                 new[] { (byte)Phase(cpFdx, F134, ant), (byte)cpFdx, (byte)cpHdx, TuneStatus(), (byte)ant },
                 Bytes.BE(Impedance(cpFdx, F134, ant), 2));
         }
@@ -527,7 +528,7 @@ namespace Priretra.ReaderStandIn
         byte[] DeviceCheck()
         {
             int a = Amplitude(cpFdx, F134, 1);
-            return Bytes.Cat(Bytes.BE(StatusValue(18), 2), Bytes.BE(StatusValue(20), 2), Bytes.BE(a, 2),
+            return Bytes.Cat(Bytes.BE(StatusValue(18), 2), Bytes.BE(StatusValue(20), 2), Bytes.BE(a / 1000, 2),   // supply and RF in mV, antenna in V
                 new[] { (byte)Phase(cpFdx, F134, 1) }, Bytes.BE(a / 100, 2), Bytes.BE(a / 120, 2));
         }
 
@@ -718,9 +719,9 @@ namespace Priretra.ReaderStandIn
         {
             switch (K(cmd, sub))
             {
-                case (157 << 8) | 0x02: // LAN status: enabled, link, DHCP, IP, mask, gateway, local port, clients
-                    return Bytes.Cat(store[K(157, 0x11)], new byte[] { 1 }, store[K(157, 0x21)], store[K(157, 0x23)], store[K(157, 0x25)],
-                        store[K(157, 0x27)], store[K(157, 0x35)], new[] { (byte)links.Count });
+                case (157 << 8) | 0x02: // LAN status as Form1.get_LAN_Status reads it: state (0 off, 4 LAN, 5 port connected), DHCP, IP, mask, gateway, DNS (the gateway)
+                    return Bytes.Cat(new[] { (byte)(store[K(157, 0x11)][0] == 0 ? 0 : links.Count > 0 ? 5 : 4) }, store[K(157, 0x21)], store[K(157, 0x23)],
+                        store[K(157, 0x25)], store[K(157, 0x27)], store[K(157, 0x27)]);
                 case (159 << 8) | 0x0A: return Bytes.BE(BatteryMv() * 4095 / 5000, 2);
                 case (159 << 8) | 0x28: return Bytes.BE(3300 * 4095 / 5000, 2);
                 case (156 << 8) | 0xA1: // UHF RSSI, two bytes per antenna port, nibbles I and Q
