@@ -127,7 +127,7 @@
         /// </summary> 
         private void btn_start_RX_Sensitivity_HDX_autoadjust_Click(System.Object sender, System.EventArgs e) {
             MyInfoThreadDelegate = new InfoThreadDelegate(start_RX_Sensitivity_HDX_auto_adj);
-            StartDleHandleThread("Info: start RX Sensitivity FDX auto adjust:", 1000);
+            StartDleHandleThread("Info: start RX Sensitivity HDX auto adjust:", 1000);
         }
 
         /// <summary>

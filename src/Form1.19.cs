@@ -749,7 +749,7 @@ namespace Priretra
         private void btn_get_Mux_Speed_Click(object sender, System.EventArgs e)
         {
             MyInfoThreadDelegate = new InfoThreadDelegate(get_Mux_Speed);
-            StartDleHandleThread("Info: set MUX Speed:", 1000);
+            StartDleHandleThread("Info: get MUX Speed:", 1000);
         }
         private void get_Mux_Speed(byte byt_Value)
         {

@@ -292,6 +292,13 @@ namespace Priretra.Tests
                 Ok(p, "btn_get_Backround_Tuning");
                 Assert.True(Checked(p, "radioButton_Power_on_Tuning_Phase"));
                 Assert.True(Checked(p, "radioButton_Background_Tuning_None"));
+
+                // Polling reads the tuning again and again until another page is chosen.
+                log = p.ReaderLog().Length;
+                Check(p, "checkBox_Tuning_Data_Poll", true);
+                ProgramHost.Until(() => Regex.Matches(LogSince(p, log), @"cmd 0xA8").Count >= 3, "three tuning reads");
+                Show(p, "tabPage_Main");
+                Assert.False(Checked(p, "checkBox_Tuning_Data_Poll"));
             }
         }
 
@@ -382,8 +389,10 @@ namespace Priretra.Tests
                 Assert.Equal("8 V", Text(p, "txt_Tuning_Data_Uant"));   // 30 % of the 29.98 V antenna voltage
 
                 Show(p, "tabPage_TX_RX");
-                Ok(p, "btn_start_RX_Sensitivity_FDX_autoadjust");
+                Assert.Equal("Info: start RX Sensitivity FDX auto adjust: success", Run(p, "btn_start_RX_Sensitivity_FDX_autoadjust"));
                 Assert.Equal(38, Value(p, "trackBar_RX_Sensitivity_FDX"));   // the reader's own level at 30 % power
+                Assert.Equal("Info: start RX Sensitivity HDX auto adjust: success", Run(p, "btn_start_RX_Sensitivity_HDX_autoadjust"));
+                Assert.Equal(43, Value(p, "trackBar_RX_Sensitivity_HDX"));
                 Value(p, "trackBar_RX_Sensitivity_HDX", 42);
                 Ok(p, "btn_set_RX_Sensitivity_HDX");
                 Value(p, "trackBar_RX_Sensitivity_FDX", 50);
@@ -552,6 +561,8 @@ namespace Priretra.Tests
                 Assert.True(Checked(p, "radioButton_BT_Mode_Slave"));
                 Assert.Equal("4711", Text(p, "txt_BT_Passkey"));
                 Assert.Equal("0012AB34CD56", Text(p, "txt_BT_PeerAddress"));
+                // Disconnected first: quitting while tags still come in is left to the start tests.
+                p.Form.Disconnect();
                 p.Click("quit_toolStripMenuItem");
             }
             using (var p = new ProgramHost().StartProgram(home))
@@ -784,7 +795,7 @@ namespace Priretra.Tests
                 Assert.DoesNotContain(" ant 2 ", LogSince(p, log));
 
                 Value(p, "trackBar_Mux_Speed", 1);
-                Ok(p, "btn_get_Mux_Speed");
+                Assert.Equal("Info: get MUX Speed: success", Run(p, "btn_get_Mux_Speed"));
                 Ok(p, "btn_get_Mux_Antenna_Status");
                 Assert.Equal(5, Value(p, "trackBar_Mux_Speed"));
                 Assert.Equal("5 Slots per Antenna", Text(p, "lab_Mux_Speed_Info"));
