@@ -303,10 +303,11 @@ namespace Priretra
 
             // The amplitude scale fits the highest sample of the shown curves.
             int int_Max = 0;
-            if (checkBox_134kHz.Checked) int_Max = Math.Max(int_Max, Get_Max(int_Amplitude_134));
-            if (checkBox_129kHz.Checked) int_Max = Math.Max(int_Max, Get_Max(int_Amplitude_129));
-            if (checkBox_125kHz.Checked) int_Max = Math.Max(int_Max, Get_Max(int_Amplitude_125));
-            int_Max = Get_Scale(int_Max);
+            if (checkBox_134kHz.Checked) int_Max = Math.Max(int_Max, MyTools.Array_find_MAX(ref int_Amplitude_134));
+            if (checkBox_129kHz.Checked) int_Max = Math.Max(int_Max, MyTools.Array_find_MAX(ref int_Amplitude_129));
+            if (checkBox_125kHz.Checked) int_Max = Math.Max(int_Max, MyTools.Array_find_MAX(ref int_Amplitude_125));
+            // An empty sweep gets a scale of 100.
+            int_Max = int_Max <= 0 ? 100 : Get_Scale(int_Max, GRID_Y_LINES);
 
             Draw_Grid(g, rec_Frame, int_Max);
 
@@ -389,39 +390,21 @@ namespace Priretra
             return rec_Frame.Left + (int_CP * rec_Frame.Width) / (CP_STEPS - 1);
         }
 
-        private static int Get_Max(int[] int_Values)
-        {
-            int int_Max = 0;
-            for (int i = 0; i < CP_STEPS && i < int_Values.Length; i++)
-            {
-                if (int_Values[i] > int_Max)
-                {
-                    int_Max = int_Values[i];
-                }
-            }
-            return int_Max;
-        }
-
         /// <summary>
-        /// Rounds the highest sample up to a full scale with round grid steps of 1, 2 or 5 times a
-        /// power of ten. For example, 347 gives steps of 100 and a scale of 500. An empty curve
-        /// gives a scale of 100.
+        /// Rounds the highest sample up to a full scale of int_Lines grid steps of 1, 2 or 5 times
+        /// a power of ten. For example, 347 on 5 lines gives steps of 100 and a scale of 500; a
+        /// highest sample of 0 or less gives steps of 1. Autotuning_2 uses it too.
         /// </summary>
-        private static int Get_Scale(int int_Max)
+        internal static int Get_Scale(int int_Max, int int_Lines)
         {
-            if (int_Max <= 0)
-            {
-                return 100;
-            }
             int int_Step = 1;
-            while (true)
+            while (int_Step * int_Lines < int_Max)
             {
-                if (int_Step * GRID_Y_LINES >= int_Max) break;
-                if (int_Step * 2 * GRID_Y_LINES >= int_Max) { int_Step *= 2; break; }
-                if (int_Step * 5 * GRID_Y_LINES >= int_Max) { int_Step *= 5; break; }
+                if (int_Step * 2 * int_Lines >= int_Max) { int_Step *= 2; break; }
+                if (int_Step * 5 * int_Lines >= int_Max) { int_Step *= 5; break; }
                 int_Step *= 10;
             }
-            return int_Step * GRID_Y_LINES;
+            return int_Step * int_Lines;
         }
 
         #endregion

@@ -255,8 +255,8 @@ namespace Priretra
             int[] int_Current = int_AntennaCurveCurrent_mA;
             int n = Math.Min(int_Steps, Math.Min(int_Amplitude.Length, Math.Min(sby_Phase.Length, int_Current.Length)));
 
-            int int_Max_mV = Get_Scale(Get_Max(int_Amplitude, n));
-            int int_Max_mA = Get_Scale(Get_Max(int_Current, n));
+            int int_Max_mV = Autotuning.Get_Scale(Get_Max(int_Amplitude, n), GRID_Y_LINES);
+            int int_Max_mA = Autotuning.Get_Scale(Get_Max(int_Current, n), GRID_Y_LINES);
 
             Draw_Grid(g, rec_Frame, int_Max_mV, int_Max_mA);
 
@@ -380,23 +380,6 @@ namespace Priretra
                 }
             }
             return int_Max;
-        }
-
-        /// <summary>
-        /// Rounds the highest point up to a full scale with grid steps of 1, 2 or 5 times a power
-        /// of ten. For example, 52000 mV gives steps of 10000 and a scale of 60000. An empty curve
-        /// gives a scale of 6.
-        /// </summary>
-        private static int Get_Scale(int int_Max)
-        {
-            int int_Step = 1;
-            while (int_Step * GRID_Y_LINES < int_Max)
-            {
-                if (int_Step * 2 * GRID_Y_LINES >= int_Max) { int_Step *= 2; break; }
-                if (int_Step * 5 * GRID_Y_LINES >= int_Max) { int_Step *= 5; break; }
-                int_Step *= 10;
-            }
-            return int_Step * GRID_Y_LINES;
         }
 
         #endregion
