@@ -75,6 +75,8 @@ namespace Priretra
             // Order matters: the suffix checks ("i", "bs2") must run before the plain ASR550 and
             // ABR200 checks, and the ASR650 V1 check before the V2 checks, because the plainer
             // prefix tests would also match those strings.
+            // The ASR550i offer reads bol_Pelvabex before the layout for this reader sets it.
+            bol_Pelvabex = false;
             if (Version_to_Reader_check_ASR500(str_Version, ref Current_Version))
                 { return 13; }
 
@@ -278,6 +280,7 @@ namespace Priretra
                 return false;
             }
             if (convert_VerStr_to_VerInt(str_Version, ref Current_Version) == false) { return false; }
+            bol_Pelvabex = true;
             if (bool_UpdateFormOpen) { return true; }
             if (config.Access == str_AccessIntern) { return true; }
             if (Current_Version < ASR550_Pelvabex_Update_Version)
@@ -311,7 +314,7 @@ namespace Priretra
                 bool_UpdateFormOpen = true;
                 if (DialogResult.Yes == MessageBox.Show("A firmware update is available." + Environment.NewLine + "Update?", Application.ProductName, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
                 {
-                    Update_ASR550();
+                    Update_ASR550_BS2();
                 }
                 bool_UpdateFormOpen = false;
             }
@@ -819,7 +822,7 @@ namespace Priretra
                 result = MyDleDevice.set_Configuration(52,
                                                     (byte)(get_Operating_Mode_Timeout_from_Demo() / int_TIMEOUT_FAKTOR));
             }
-            catch (IOException Ex)
+            catch (FormatException Ex)
             {
                 MessageBox.Show(Ex.ToString());
                 ThreadSafe.Set_TextBox_Text(txt_Operation_Mode_Timeout, "Error"); 
@@ -848,7 +851,7 @@ namespace Priretra
                 result = MyDleDevice.set_Configuration(53,
                                                     (byte)(get_Operating_Mode_Delaytime_from_Demo() / int_DELAYTIME_FAKTOR));
             }
-            catch (IOException Ex)
+            catch (FormatException Ex)
             {
                 // The message box is shown only when bol_ShowTryCatchExeption is set; the text box
                 // still shows "Error" either way.

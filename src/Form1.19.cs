@@ -656,8 +656,9 @@ namespace Priretra
             }
         }
         /// <summary>
-        /// The loop runs until the poll box is cleared. Each antenna in turn is read with its
-        /// enable shown as true, followed by a pause of int_TIMEOUT_FAKTOR milliseconds.
+        /// The loop runs until the poll box is cleared. Each whole pass refills the grid as
+        /// get_Mux_Antenna_States does: each antenna in turn with its enable bit, followed by a
+        /// pause of int_TIMEOUT_FAKTOR milliseconds.
         /// </summary>
         private void Mux_poll_Thread()
         {
@@ -679,11 +680,12 @@ namespace Priretra
             int ret = 0;
             do
             {
+                ushort us_Mux_Antenna_Enable = 0;
+                MyDleDevice.get_Mux_Antenna_Enable(ref us_Mux_Antenna_Enable);
+                Set_DataGridView_ClearRows(dataGridView_Mux);
                 for (byte i = 1; i <= int_Mux_size; i++)
                 {
-                    ret = get_Mux_Antenna_State(i, true);
-                    if (!checkBox_get_Mux_Antenna_Status_Poll.Checked)
-                        break;
+                    ret = get_Mux_Antenna_State(i, ((us_Mux_Antenna_Enable & (1 << (i - 1))) != 0));
                     //code to wait here 
                     System.Threading.Thread.Sleep(int_TIMEOUT_FAKTOR);
                 }

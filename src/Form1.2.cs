@@ -178,6 +178,9 @@ namespace Priretra
         /// </summary>
         private void Config_ASR_Demo_Software_for_Reader(int Value)
         {
+            // The BS2 (3, 16) and "i" (15) variants differ only through these flags, read below.
+            bol_BS2 = (Value == 3) || (Value == 16);
+            bol_Pelvabex = (Value == 15);
             switch (Value)
             {
                 case 1: Config_ASR_Demo_Software_for_ABR105(); break;

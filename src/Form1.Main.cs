@@ -100,6 +100,14 @@ namespace Priretra
             bool_HDX_ADV_Read_UID_PollThread_IsClosing = true;
             // The saved state tells the next start whether to connect.
             bool bol_Connected = config.ConnectionStatus;
+            // The connection thread may wait in Invoke for this thread: serve it while it ends
+            // (at most about 5 s, as it may also wait for an answer in a message box).
+            bool_Stop_MyConnectionThread = true;
+            for (int i = 0; (i < 500) && bool_MyConnectionThreadIsRunning; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
             Disconnect();
             config.ConnectionStatus = bol_Connected;
             Save_Settings(Path.Combine(str_SettingsFolder, strConfigFile));

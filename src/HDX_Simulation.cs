@@ -110,20 +110,16 @@ namespace Priretra
 
         private void HDX_Simulation_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // Runs when the window closes with the worker still running. It waits up to ten times
-            // 100 ms for Run to clear, plus one further 100 ms.
+            // Runs when the window closes with the worker still running. The worker reads the
+            // trackbars through Invoke on this thread, so this thread serves it until Run clears.
             if (bool_HDX_SIM_Thread_Run == true)                                // wurde vergessen?
             {
                 bool_HDX_SIM_Thread_Stop = true;                                // und dann mal stop, falls noch nicht erfolgt
-                for (int i = 10; i > 0; i--)
+                while (bool_HDX_SIM_Thread_Run)
                 {
-                    Thread.Sleep(100);
-                    if (bool_HDX_SIM_Thread_Run == false)                       // schon ok?
-                    {
-                        break;                                                  // ja
-                    }
+                    Application.DoEvents();
+                    Thread.Sleep(1);
                 }
-                Thread.Sleep(100);
             }
         }
 
@@ -286,16 +282,12 @@ namespace Priretra
             }
             else
             {
-                // Waits at most 500 ms. The button text goes back to "start" whether or not the
-                // worker has actually stopped.
+                // Waits, serving the worker's Invoke calls, until the worker has stopped.
                 bool_HDX_SIM_Thread_Stop = true;
-                for (int i = 5; i > 0; i--)
+                while (bool_HDX_SIM_Thread_Run)
                 {
-                    Thread.Sleep(100);
-                    if(bool_HDX_SIM_Thread_Run == false)
-                    {
-                        break;
-                    }
+                    Application.DoEvents();
+                    Thread.Sleep(1);
                 }
 
                 btn_start_sim.Text = "start";

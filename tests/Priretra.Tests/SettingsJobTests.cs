@@ -408,7 +408,7 @@ namespace Priretra.Tests
                 ProgramHost.Until(() => Text(p, p.Form, "txt_Info_Box") == "Info: Save settings to file: success", "saved");
 
                 string[] lines = File.ReadAllLines(file);
-                Assert.Equal(new[] { "- ASR-Demo -", "Device-Type: ASR650_V2", "Device-Version: 2.20", "--------------------------" }, lines.Take(4).ToArray());
+                Assert.Equal(new[] { p.Form.g_str_Version, "Device-Type: ASR650_V2", "Device-Version: 2.20", "--------------------------" }, lines.Take(4).ToArray());
                 Assert.Equal(4 + 43, lines.Length);
                 Assert.Contains("OutputFormat:2", lines);           // register 50 of the stand-in
                 Assert.Contains("WlanSSID:standin", lines);         // its WLAN module
@@ -419,7 +419,7 @@ namespace Priretra.Tests
 
         private static readonly string[] SettingsFile =
         {
-            "- ASR-Demo -", "Device-Type: ABR200", "Device-Version: 1.21", "--------------------------",
+            "settings", "Device-Type: ABR200", "Device-Version: 1.21", "--------------------------",
             "OperatingModeTimeout:3000", "OperatingModeDelaytime:250", "WlanSSID:barn 7", "MuxSpeed:3",
         };
 
@@ -450,7 +450,7 @@ namespace Priretra.Tests
             {
                 // The older layout: four header lines, then "register;value" lines.
                 string old = Path.Combine(p.Home, "old.asr");
-                File.WriteAllLines(old, new[] { "ASR-PC-Demo", "Type:", "Version", "", "52;30", "211;barn 9" });
+                File.WriteAllLines(old, new[] { "old settings", "Type:", "Version", "", "52;30", "211;barn 9" });
                 ClickLater(p, "loadFileToolStripMenuItem");
                 AnswerFileDialog(p, old, "Open");
                 ProgramHost.Until(() => Text(p, p.Form, "txt_Info_Box") == "Info: Load settings from file: success", "old file loaded");
@@ -480,7 +480,7 @@ namespace Priretra.Tests
             {
                 p.Click("infoToolStripMenuItem");
                 var info = p.Window<Info>();
-                Assert.Equal("- ASR-Demo -", Text(p, info, "lab_Info1"));
+                Assert.Equal(p.Form.g_str_Version, Text(p, info, "lab_Info1"));
                 Action<string> type = keys =>
                 {
                     foreach (char k in keys) p.Do(() => ProgramHost.Call(info, "OnKeyDown", new KeyEventArgs((Keys)k)));
@@ -529,6 +529,27 @@ namespace Priretra.Tests
                 WaitStatus(p, Form1.CONNECTION_STATUS.Disconnected);
                 ProgramHost.Until(() => File.Exists(log) && File.ReadAllText(log).Contains("\n"), "the updater ran");
                 Assert.EndsWith("\tASR650_V2.20.exe\t-c7 -b9600", File.ReadAllLines(log).Single());
+            }
+
+            // The offer after the version read starts the variant's updater; the ? menu has a BS2
+            // update only for a BS2 reader.
+            foreach (string[] v in new[] {
+                new[] { "ASR550 V1.50bs2", "ASR550 V1.60bs2.exe", "updateASR550BS2ToolStripMenuItem" },
+                new[] { "ABR200 V1.10bs2", "ABR200 V1.15bs2.exe", "updateABR200BS2ToolStripMenuItem" },
+                new[] { "ASR550 V1.50i", "ASR550 V1.71i.exe", null },
+                new[] { "ASR550 V1.81", "ASR550_V1.82.exe", null } })
+            {
+                File.Delete(log);
+                using (var p = new ProgramHost().StartReader("--version \"" + v[0] + "\"").StartProgram())
+                {
+                    p.Do(() => { Form1.config.Connection = Form1.str_ConnectionTcpClient; Form1.config.DeviceIP = "127.0.0.1"; Form1.config.DevicePort = p.Port; Form1.config.Sound = false; p.Form.Connect(); });
+                    Assert.StartsWith("A firmware update is available.", p.Answer("Yes"));
+                    ProgramHost.Until(() => File.Exists(log) && File.ReadAllText(log).Contains("\n"), v[0] + ": the updater ran");
+                    Assert.Contains("\t" + v[1] + "\t", File.ReadAllLines(log).Single());
+                    ProgramHost.Until(() => !p.Form.bool_MyConnectionThreadIsRunning, "link closed");
+                    foreach (string item in new[] { "updateASR550BS2ToolStripMenuItem", "updateABR200BS2ToolStripMenuItem" })
+                        Assert.Equal(item == v[2], p.Get(() => F<ToolStripItem>(p.Form, item).Available));
+                }
             }
         }
 

@@ -200,6 +200,26 @@ namespace Priretra.Tests
         }
 
         [Fact]
+        public void General_tab_delaytime_or_timeout_that_is_no_number_shows_error_and_the_program_goes_on()
+        {
+            using (var p = Start())
+            {
+                Show(p, "tabPage_Reader");
+                Text(p, "txt_Operation_Mode_Delaytime", "abc");
+                Assert.Equal("Info: set Operation Mode: failed", Run(p, "btn_set_Mode"));
+                Assert.Equal("Error", Text(p, "txt_Operation_Mode_Delaytime"));
+
+                Text(p, "txt_Operation_Mode_Delaytime", "250");
+                Text(p, "txt_Operation_Mode_Timeout", "");
+                p.Click("btn_set_Mode");
+                Assert.Contains("FormatException", p.Answer("OK"));
+                ProgramHost.Until(() => Text(p, "txt_Info_Box") == "Info: set Operation Mode: failed" && !Form1.bool_MyInfoThreadIsRunning, "timeout done");
+                Assert.Equal("Error", Text(p, "txt_Operation_Mode_Timeout"));
+                Ok(p, "btn_get_Mode");
+            }
+        }
+
+        [Fact]
         public void User_id_is_shown_and_read_for_an_ASR550()
         {
             using (var p = Start("--version \"ASR550 V1.82\" --userid 004711"))
@@ -799,6 +819,17 @@ namespace Priretra.Tests
                 Ok(p, "btn_get_Mux_Antenna_Status");
                 Assert.Equal(5, Value(p, "trackBar_Mux_Speed"));
                 Assert.Equal("5 Slots per Antenna", Text(p, "lab_Mux_Speed_Info"));
+                Assert.Equal(new[] { "True", "False", "True", "True" }, rows().Select(r => r.Split(' ').Last()).ToArray());
+
+                // Polling shows each antenna once a pass with its enable state, so a set after it
+                // keeps antenna 2 off.
+                Check(p, "checkBox_get_Mux_Antenna_Status_Poll", true);
+                System.Threading.Thread.Sleep(1500);
+                Check(p, "checkBox_get_Mux_Antenna_Status_Poll", false);
+                System.Threading.Thread.Sleep(700);
+                Assert.Equal(new[] { "True", "False", "True", "True" }, rows().Select(r => r.Split(' ').Last()).ToArray());
+                Ok(p, "btn_set_Mux_Antenna_Enable");
+                Ok(p, "btn_get_Mux_Antenna_Status");
                 Assert.Equal(new[] { "True", "False", "True", "True" }, rows().Select(r => r.Split(' ').Last()).ToArray());
 
                 // With a multiplexer, the requested-ID mode offers the antenna for "get Last ID".

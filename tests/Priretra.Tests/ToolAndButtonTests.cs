@@ -413,7 +413,15 @@ namespace Priretra.Tests
 
                 Press(p, w, "btn_start_sim");
                 Assert.Equal("start", Text(p, w, "btn_start_sim"));
-                ProgramHost.Until(() => !ProgramHost.Field<bool>(w, "bool_HDX_SIM_Thread_Run"), "simulation stopped");
+                Assert.False(ProgramHost.Field<bool>(w, "bool_HDX_SIM_Thread_Run"));
+
+                // Closing the window while it runs ends the simulation; the program goes on.
+                Press(p, w, "btn_start_sim");
+                ProgramHost.Until(() => ProgramHost.Field<bool>(w, "bool_HDX_SIM_Thread_Run"), "simulation running");
+                p.Do(() => w.Close());
+                Assert.False(ProgramHost.Field<bool>(w, "bool_HDX_SIM_Thread_Run"));
+                Thread.Sleep(500);
+                Assert.Equal(Form1.CONNECTION_STATUS.Connected, p.Get(() => p.Form.byt_ConnectionStatus));
             }
         }
 
