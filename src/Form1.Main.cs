@@ -100,10 +100,16 @@ namespace Priretra
             bool_HDX_ADV_Read_UID_PollThread_IsClosing = true;
             // The saved state tells the next start whether to connect.
             bool bol_Connected = config.ConnectionStatus;
-            // The connection thread may wait in Invoke for this thread: serve it while it ends
-            // (at most about 5 s, as it may also wait for an answer in a message box).
+            // The connection thread and the flash thread of its last tag may wait in Invoke for
+            // this thread: serve them while they end (the connection thread at most about 5 s,
+            // as it may also wait for an answer in a message box; the flash then 100 ms).
             bool_Stop_MyConnectionThread = true;
             for (int i = 0; (i < 500) && bool_MyConnectionThreadIsRunning; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            for (int i = 0; i < 10; i++)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
