@@ -110,16 +110,24 @@ namespace Priretra
 
         private void HDX_Simulation_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // Runs when the window closes with the worker still running. The worker reads the
-            // trackbars through Invoke on this thread, so this thread serves it until Run clears.
+            // Runs when the window closes with the worker still running.
             if (bool_HDX_SIM_Thread_Run == true)                                // wurde vergessen?
             {
-                bool_HDX_SIM_Thread_Stop = true;                                // und dann mal stop, falls noch nicht erfolgt
-                while (bool_HDX_SIM_Thread_Run)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(1);
-                }
+                Stop_HDX_SIM_Thread();                                          // und dann mal stop, falls noch nicht erfolgt
+            }
+        }
+
+        /// <summary>
+        /// Stops the worker and waits until it has ended. The worker reads the trackbars through
+        /// Invoke on this thread, so this thread serves it meanwhile.
+        /// </summary>
+        private void Stop_HDX_SIM_Thread()
+        {
+            bool_HDX_SIM_Thread_Stop = true;
+            while (bool_HDX_SIM_Thread_Run)
+            {
+                Application.DoEvents();
+                Thread.Sleep(1);
             }
         }
 
@@ -282,14 +290,7 @@ namespace Priretra
             }
             else
             {
-                // Waits, serving the worker's Invoke calls, until the worker has stopped.
-                bool_HDX_SIM_Thread_Stop = true;
-                while (bool_HDX_SIM_Thread_Run)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(1);
-                }
-
+                Stop_HDX_SIM_Thread();
                 btn_start_sim.Text = "start";
             }
         }
