@@ -5443,11 +5443,14 @@ namespace Priretra
                 m_TcpStream.Dispose();
                 m_TcpClient.Close();
 
+                // Connected may stay true after Close when no socket call has failed yet (the
+                // reader has gone), so the wait ends after about one second.
+                int i = 10;
                 do
                 {
                     System.Threading.Thread.Sleep(100);
                 }
-                while (m_TcpClient.Connected);
+                while (m_TcpClient.Connected && (i-- > 0));
             }
             // A closed TcpClient cannot be reused, so a new one is created for the next
             // Connect_TcpClient.

@@ -166,14 +166,23 @@ namespace Priretra.Tests
 
         public string ReaderLog() { lock (StandInLog) return StandInLog.ToString(); }
 
+        /// <summary>The reader goes away: the stand-in ends, and the system closes its links.</summary>
+        public void StopReader()
+        {
+            if (standIn != null && !standIn.HasExited) { standIn.Kill(); standIn.WaitForExit(5000); }
+        }
+
         public void Dispose()
         {
             // The reader goes first and the link is closed, then the threads the tags started (the
-            // green flash lasts 300 ms) end before the window closes.
-            if (standIn != null && !standIn.HasExited) { standIn.Kill(); standIn.WaitForExit(5000); }
+            // green flash lasts 300 ms) end before the window closes. A program left with the port
+            // error opens the Connection dialog at each repaint; under Mono a dialog opened while
+            // the program closes stays in Application.OpenForms, where the next test's dialog menu
+            // would find it, so the status is set back to Disconnected first.
+            StopReader();
             if (Form != null && ui.IsAlive)
             {
-                try { Do(() => Form1.config.Sound = false); Form.Disconnect(); Until(() => !Form.bool_MyConnectionThreadIsRunning, "link closed"); Thread.Sleep(800); } catch (Exception) { }
+                try { Do(() => Form1.config.Sound = false); Form.Disconnect(); Until(() => !Form.bool_MyConnectionThreadIsRunning, "link closed"); Do(() => Form.byt_ConnectionStatus = Form1.CONNECTION_STATUS.Disconnected); Thread.Sleep(800); } catch (Exception) { }
                 // Tool windows left open would be found by the next test's menu items.
                 try { Do(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray()) f.Close(); }); } catch (Exception) { }
                 try { Do(() => Form.Close()); } catch (Exception) { }

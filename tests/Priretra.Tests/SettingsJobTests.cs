@@ -172,7 +172,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Connect_to_nothing_shows_the_port_error_in_black_and_opens_the_dialog_to_choose_again()
+        public void Connect_to_nothing_or_a_lost_reader_shows_the_port_error_in_black_and_opens_the_dialog_to_choose_again()
         {
             using (var p = new ProgramHost().StartReader().StartProgram())
             using (new OtherWindows(p))
@@ -198,6 +198,12 @@ namespace Priretra.Tests
                     F<Button>(c, "btn_OK").PerformClick();
                 });
                 ProgramHost.Until(() => Text(p, p.Form, "lab_Connection2") == "Connected - Add:255", "connected text");
+
+                // The reader goes away: the watchdog reopens the link, which fails with the same
+                // error and opens the dialog again.
+                p.StopReader();
+                ProgramHost.Until(() => Text(p, p.Form, "lab_Connection2") == "Error: Can't open port", "error text once the reader is gone");
+                Assert.NotSame(c, p.Window<Connection>());
             }
         }
 
