@@ -4,6 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# No sound card (/proc/asound/cards missing or listing none): Mono's sounds go to the null device of stubs/asound.conf.
+if ! grep -qs '^ *[0-9]' /proc/asound/cards; then export ALSA_CONFIG_PATH="$PWD/stubs/asound.conf"; fi
 dotnet build src/Priretra.csproj -nologo -v q
 dotnet build stubs/ReaderStandIn/ReaderStandIn.csproj -nologo -v q
 case "${1:-test}" in

@@ -1296,7 +1296,7 @@ namespace Priretra
 			// Set after the source switch because selecting a source radio button runs
 			// Diagnosis_Thread_Stop, which clears this flag.
 			Diagnosis.bool_Sample_Play_Thread_Run = true;
-			lab_INFO.Invalidate();
+			ThreadSafe.Invalidate(lab_INFO);
 			Set_HScrollBar_Maximum(hScrollBar_Sample_Amount, Samples_Amount);
 			// Starts from the scroll bar position, or from the first sample when the bar sits on
 			// or next to the last one, so a finished playback restarts from the top.
@@ -1346,7 +1346,7 @@ namespace Priretra
 					}
 
 				}
-				picBox_Diagnosis.Invalidate();
+				ThreadSafe.Invalidate(picBox_Diagnosis);
 
 				// 700 ms per frame while playing back. Diagnosis_Thread_Stop waits 800 ms, just
 				// longer, so a playback loop sees its cleared flag before that wait ends.
@@ -1354,7 +1354,7 @@ namespace Priretra
 				Sampels_Pointer++;
 			}
 			Set_Button_Text(btn_File_Operation_Play, m_form1.get_LNG_String(1413, "Play"));
-			lab_INFO.Invalidate();
+			ThreadSafe.Invalidate(lab_INFO);
 			Diagnosis.bool_Sample_Play_Thread_Run = false;
 		}
 
@@ -1408,8 +1408,8 @@ namespace Priretra
 			{
 				Sampels_Pointer = 0;
 				Set_Button_Text(btn_File_Operation_Record, m_form1.get_LNG_String(1415, "Record"));
-				lab_INFO.Invalidate();
-				lab_File_Operation_Playlengt.Invalidate();
+				ThreadSafe.Invalidate(lab_INFO);
+				ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
 			}
 			catch (IOException e)
 			{
@@ -1596,7 +1596,7 @@ namespace Priretra
 							}
 							Sampels_Pointer++;
 							Samples_Amount++;
-							lab_File_Operation_Playlengt.Invalidate();
+							ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
 						}
 						else
 						{
@@ -1604,7 +1604,7 @@ namespace Priretra
 						}
 					}
 
-					picBox_Diagnosis.Invalidate();
+					ThreadSafe.Invalidate(picBox_Diagnosis);
 				}
 				if (!bool_FDX_Thread_Run)
 				{
@@ -1649,7 +1649,7 @@ namespace Priretra
 							}
 							Sampels_Pointer++;
 							Samples_Amount++;
-							lab_File_Operation_Playlengt.Invalidate();
+							ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
 						}
 						else
 						{
@@ -1657,7 +1657,7 @@ namespace Priretra
 						}
 					}
 
-					picBox_Diagnosis.Invalidate();
+					ThreadSafe.Invalidate(picBox_Diagnosis);
 				}
 				if (!bool_HDX_Thread_Run)
 				{
@@ -1728,7 +1728,7 @@ namespace Priretra
 
 					}
 
-					picBox_Diagnosis.Invalidate();
+					ThreadSafe.Invalidate(picBox_Diagnosis);
 				}
 
 				if (!bool_RSSI_Thread_Run)
@@ -1796,7 +1796,7 @@ namespace Priretra
 
 					}
 
-					picBox_Diagnosis.Invalidate();
+					ThreadSafe.Invalidate(picBox_Diagnosis);
 				}
 
 				if (!bool_w_sync_Thread_Run)

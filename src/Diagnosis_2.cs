@@ -1514,7 +1514,7 @@ namespace Priretra
                 //set Play Thread Run to true
                 bol_Sample_Play_Thread_Run = true;
                 //To set the label to the right text
-                lab_INFO.Invalidate();
+                ThreadSafe.Invalidate(lab_INFO);
 
                 Set_HScrollBar_Maximum(hScrollBar_Sample_Amount, int_Samples_Amount - 1);
                 // If the position is already at the last sample, playback restarts from the first
@@ -1542,8 +1542,8 @@ namespace Priretra
                     Refresh_X_Scale();
                     Refresh_Y_Scale();
                     Refresh_DFT_Frequenz_Base();
-                    picBox_Diagnosis.Invalidate();
-                    picBox_DFT.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
+                    ThreadSafe.Invalidate(picBox_DFT);
                     // 7 * 100 ms per frame. The short slices keep stop requests responsive.
                     for (int i = 0; i < 7; i++)
                     {
@@ -1556,7 +1556,7 @@ namespace Priretra
                 }
                 bol_Sample_Play_Thread_Run = false;
                 Set_Button_Text(btn_File_Operation_Play, "Play");
-                lab_INFO.Invalidate();
+                ThreadSafe.Invalidate(lab_INFO);
             }
             catch (Exception e)
             {
@@ -1736,8 +1736,8 @@ namespace Priretra
             bol_Sample_Record_Thread_Run = false;
             int_Sampels_Pointer = 0;
             Set_Button_Text(btn_File_Operation_Record, "Record");
-            lab_INFO.Invalidate();
-            lab_File_Operation_Playlengt.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
+            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
         }
 
         private void stop_SampleRecordThread()
@@ -1829,7 +1829,7 @@ namespace Priretra
             Set_Button_Text(btn_Start_Stop, "Start");
             Set_Button_Text(btn_File_Operation_Play, "Play");
 
-            lab_INFO.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
             System.Threading.Thread.Sleep(100);
         }
 
@@ -1935,13 +1935,13 @@ namespace Priretra
                             catch
                             {
                             }
-                            lab_File_Operation_Playlengt.Invalidate();
+                            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
                         }
                         else { stop_SampleRecordThread(); }
                     }
 
-                    picBox_Diagnosis.Invalidate();
-                    picBox_DFT.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
+                    ThreadSafe.Invalidate(picBox_DFT);
                 }
                 if (bol_FDX_Thread_Stop) { break; }
             } while (true);
@@ -2037,13 +2037,13 @@ namespace Priretra
                             catch
                             {
                             }
-                            lab_File_Operation_Playlengt.Invalidate();
+                            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
                         }
                         else { stop_SampleRecordThread(); }
                     }
 
-                    picBox_Diagnosis.Invalidate();
-                    picBox_DFT.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
+                    ThreadSafe.Invalidate(picBox_DFT);
                 }
                 if (bol_HDX_Thread_Stop) { break; }
             } while (true);
@@ -2137,11 +2137,11 @@ namespace Priretra
                             catch
                             {
                             }
-                            lab_File_Operation_Playlengt.Invalidate();
+                            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
                         }
                         else { stop_SampleRecordThread(); }
                     }
-                    picBox_Diagnosis.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
                 }
                 if (bol_RSSI_Thread_Stop) { break; }
             } while (true);
@@ -2224,7 +2224,7 @@ namespace Priretra
                         Points[i] = 0;
                     }
 
-                    picBox_Diagnosis.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
                 }
                 if (bol_RSSI_slow_Thread_Stop) { break; }
             } while (true);
@@ -2319,12 +2319,12 @@ namespace Priretra
                             catch
                             {
                             }
-                            lab_File_Operation_Playlengt.Invalidate();
+                            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
                         }
                         else { stop_SampleRecordThread(); }
                     }
-                    picBox_Diagnosis.Invalidate();
-                    picBox_DFT.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
+                    ThreadSafe.Invalidate(picBox_DFT);
                 }
                 if (bol_FDX_ADV_Thread_Stop) { break; }
             } while (true);

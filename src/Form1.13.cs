@@ -58,7 +58,7 @@ namespace Priretra
                     // Working out the model may open an update prompt, so this runs before the UI
                     // is set up for the reader.
                     config.Device = Version_to_Reader(V, ref g_int_CurrentVersion);
-                    lab_Reader.Invalidate();
+                    ThreadSafe.Invalidate(lab_Reader);
                     Config_ASR_Demo_Software_for_Reader(config.Device);
                 }
             }

@@ -250,7 +250,7 @@ namespace Priretra
                     // The stop flag is not checked during this call.
                     if (int_Return == DLE_RESULT_OK)
                     {
-                        pic_Tuning_Graph.Invalidate();
+                        ThreadSafe.Invalidate(pic_Tuning_Graph);
                     }
                     else
                     {
@@ -280,7 +280,7 @@ namespace Priretra
                             // the same scale as the bulk data.
                             Autotuning_2.int_AntennaCurveAmplitude_mV[byt_i] = Uant * 1000;
                             Autotuning_2.sby_AntennaCurvePhase[byt_i] = (sbyte)Phase;
-                            pic_Tuning_Graph.Invalidate();
+                            ThreadSafe.Invalidate(pic_Tuning_Graph);
                             byt_i++;
                         }
                     }
@@ -322,7 +322,7 @@ namespace Priretra
                         }
                         // The graph is repainted once per pattern, after all selected frequencies
                         // for that pattern are stored.
-                        pic_Tuning_Graph.Invalidate();
+                        ThreadSafe.Invalidate(pic_Tuning_Graph);
                     }
                     break;
             }
@@ -774,7 +774,7 @@ namespace Priretra
                     }
                     break;
             }
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
       
         //###F017###

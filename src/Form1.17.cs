@@ -552,7 +552,7 @@ namespace Priretra
             Set_TrackBar_Value(this.trackBar_WirelessSync_Level, byt_Value);
             // Setting the track bar from code does not raise Scroll, so the label is repainted
             // here to show the new level.
-            this.lab_Wireless_sync_Level.Invalidate();
+            ThreadSafe.Invalidate(this.lab_Wireless_sync_Level);
         }
 
         private int get_Wirelesssync_Level()

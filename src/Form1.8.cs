@@ -117,7 +117,7 @@ namespace Priretra
                 Autotuning_2.int_AntennaCurveCurrent_mA[Cnt] = 0;
             }
             // The graph is redrawn from the zeroed arrays, so old curves disappear.
-            pic_Tuning_Graph.Invalidate();
+            ThreadSafe.Invalidate(pic_Tuning_Graph);
             Set_CheckBox_Checked(checkBox_Tuning_Graph_134kHz, false);
             Set_CheckBox_Checked(checkBox_Tuning_Graph_129kHz, false);
             Set_CheckBox_Checked(checkBox_Tuning_Graph_125kHz, false);
@@ -710,7 +710,7 @@ namespace Priretra
             // flag.
             config.ConnectionStatus = true;
 
-            lab_Connection1.Invalidate();
+            ThreadSafe.Invalidate(lab_Connection1);
             // The device type is detected again on the next connection instead of keeping a manual
             // choice.
             bol_DeviceTypManualSet = false;

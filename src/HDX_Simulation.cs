@@ -342,7 +342,7 @@ namespace Priretra
                         // in the Paint handler. Points above the top are not clamped.
                         pt_RSSI_Graph[i].Y = GRAPH_BOTTOM - Convert.ToInt32(((int_HDX_SIM_Values[i] - (250 * int_offset)) * int_zoom) / 7.33);
                     }
-                    pictureBox_Graph.Invalidate();
+                    ThreadSafe.Invalidate(pictureBox_Graph);
                 }
 
                 if (bool_HDX_SIM_Thread_Stop == true)

@@ -160,7 +160,7 @@ namespace Priretra
                     }
                 }
 
-                pictureBox_Spektrum.Invalidate();
+                ThreadSafe.Invalidate(pictureBox_Spektrum);
 
                 if (bol_Thread_Stop == true)
                 {

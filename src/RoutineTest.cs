@@ -196,7 +196,7 @@ namespace Priretra
             // Goes through the Invoke wrapper because this method runs on the worker thread, not
             // the UI thread.
             Set_ProgressBar_Value(progressBar1, 0);
-            pictureBox1.Invalidate();
+            ThreadSafe.Invalidate(pictureBox1);
             bol_MySampleThreadIsRunning = false;
         }
 

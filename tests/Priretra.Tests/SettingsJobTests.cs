@@ -252,7 +252,9 @@ namespace Priretra.Tests
                 Assert.False(p.Get(() => F<CheckBox>(w, "checkBox_Ignore_Double_Reads").Enabled));
                 p.Form.BeginInvoke((Action)(() => F<Button>(w, "btn_Apply").PerformClick()));
                 p.Answer("OK");   // the folder dialog, opened at config.FilePathLogFile
-                ProgramHost.Until(() => Form1.config.LogFile_Enable, "log enabled");
+                // Apply writes the settings one after another and then closes the window.
+                ProgramHost.Until(() => p.Get(() => MyTools.IsFormAlreadyOpen(typeof(Log_File))) == null, "Log File window closed");
+                Assert.True(Form1.config.LogFile_Enable);
                 Assert.True(Form1.config.LogFile_IgnoreKnownTags);
                 Assert.Equal(folder, Form1.config.FilePathLogFile);
 

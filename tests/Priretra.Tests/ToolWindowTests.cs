@@ -248,6 +248,25 @@ namespace Priretra.Tests
 
         // ------------------------------------------------------------------ diagnosis
 
+        /// <summary>
+        /// Lets a Diagnosis window's live sampling run for about 15 s, its worker redrawing the
+        /// curve all the while, then checks that the program still runs and is connected, that
+        /// the curve's points differ from those the window opened with, and that it is redrawn.
+        /// </summary>
+        static void SampleLive(ProgramHost p, Form w, Array opened)
+        {
+            int paints = 0;
+            p.Do(() => Ctl<PictureBox>(w, "picBox_Diagnosis").Paint += (s, e) => paints++);
+            System.Threading.Thread.Sleep(15000);
+            Assert.True(p.Get(() => w.Visible));
+            Assert.Equal(Form1.CONNECTION_STATUS.Connected, p.Form.byt_ConnectionStatus);
+            Assert.False(opened.Cast<object>().SequenceEqual(p.Get(() => Ctl<Array>(w, "Points")).Cast<object>()));
+            int seen = paints;
+            ProgramHost.Until(() => paints > seen, "the curve redrawn");
+        }
+
+        static Array OpenedPoints(ProgramHost p, Form w) { return p.Get(() => (Array)Ctl<Array>(w, "Points").Clone()); }
+
         [Fact]
         public void Diagnosis_samples_the_reader_and_saves_the_recorded_samples_to_open_them_again()
         {
@@ -256,9 +275,11 @@ namespace Priretra.Tests
                 string file = Path.Combine(p.Home, "fdx.dat");
                 var w = Open<Diagnosis_2>(p, "diagnosisToolStripMenuItem");
                 Assert.Null(p.Get(() => MyTools.IsFormAlreadyOpen(typeof(Diagnosis))));
+                Array opened = OpenedPoints(p, w);
 
                 Press(p, w, "btn_Start_Stop");
                 ProgramHost.Until(() => Regex.IsMatch(Text(p, w, "lab_Measurement_0"), "^Vmean: [1-9]\\d*mV$"), "an FDX sample measured");
+                SampleLive(p, w, opened);
                 Press(p, w, "btn_File_Operation_Record");
                 ProgramHost.Until(() => ProgramHost.Field<int>(w, "int_Samples_Amount") >= 3, "three samples recorded");
                 Press(p, w, "btn_File_Operation_Record");
@@ -298,9 +319,11 @@ namespace Priretra.Tests
                 string file = Path.Combine(p.Home, "abr.dat");
                 var w = Open<Diagnosis>(p, "diagnosisToolStripMenuItem");
                 Assert.Null(p.Get(() => MyTools.IsFormAlreadyOpen(typeof(Diagnosis_2))));
+                Array opened = OpenedPoints(p, w);
 
                 Press(p, w, "btn_Start_Stop");
                 ProgramHost.Until(() => p.ReaderLog().Contains("cmd 0x93 (147)"), "FDX samples asked for");
+                SampleLive(p, w, opened);
                 // Recording stops by itself once the 100 places are full.
                 Press(p, w, "btn_File_Operation_Record");
                 ProgramHost.Until(() => ProgramHost.Field<int>(w, "Samples_Amount") == 100, "100 samples recorded");
