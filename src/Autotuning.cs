@@ -233,17 +233,9 @@ namespace Priretra
         /// </summary>
         private void Refresh_Graph()
         {
-            if (bool_Closing == true || pic_Graph.IsHandleCreated == false)
+            if (bool_Closing == false)
             {
-                return;
-            }
-            if (pic_Graph.InvokeRequired)
-            {
-                pic_Graph.BeginInvoke(new MethodInvoker(pic_Graph.Invalidate));
-            }
-            else
-            {
-                pic_Graph.Invalidate();
+                ThreadSafe.Invalidate(pic_Graph);
             }
         }
 

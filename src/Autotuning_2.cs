@@ -173,7 +173,7 @@ namespace Priretra
                 Set_Info(str_Info + Form1.InfoError(int_Return));
                 if (bool_Closing == false)
                 {
-                    pic_Graph.BeginInvoke(new MethodInvoker(pic_Graph.Invalidate));
+                    ThreadSafe.Invalidate(pic_Graph);
                     ThreadSafe.Set_Button_Enabled(btn_Start, true);
                 }
             }
