@@ -371,10 +371,6 @@ namespace Priretra
             // match no branch above leave every point at (0,0).
             graphics.DrawCurve(new Pen(Brushes.Blue, 1), Graph_Points, 0);
 
-            lab_Measurement_0.Text = "";
-            lab_Measurement_1.Text = "";
-            lab_Measurement_2.Text = "";
-
             //Sample Source = FDX
             if (radioButton_Sample_FDX.Checked)
             {
@@ -382,9 +378,15 @@ namespace Priretra
             }
 
             //Sample Source = RSSI
-            if (radioButton_Sample_RSSI.Checked && !checkBox_RSSI_Slow.Checked)
+            else if (radioButton_Sample_RSSI.Checked && !checkBox_RSSI_Slow.Checked)
             {
                 draw_RSSI_Bar_Graphs(ref graphics);
+            }
+            else
+            {
+                lab_Measurement_0.Text = "";
+                lab_Measurement_1.Text = "";
+                lab_Measurement_2.Text = "";
             }
         }
 

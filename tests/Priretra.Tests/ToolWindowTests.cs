@@ -349,6 +349,23 @@ namespace Priretra.Tests
         }
 
         [Fact]
+        public void Quit_while_the_Diagnosis_window_samples_ends_the_program_and_writes_the_settings()
+        {
+            using (var p = new ProgramHost().StartReader().StartProgram().Connect())
+            {
+                string settings = Path.Combine(p.Home, ".config", Form1.strPriretraFolder, Form1.strAsrFolder, Form1.strConfigFile);
+                File.Delete(settings);
+                var w = Open<Diagnosis_2>(p, "diagnosisToolStripMenuItem");
+                Press(p, w, "btn_Start_Stop");
+                ProgramHost.Until(() => Regex.IsMatch(Text(p, w, "lab_Measurement_0"), "^Vmean: [1-9]\\d*mV$"), "an FDX sample measured");
+                // Not through Invoke: a Quit that never ends must not hold the test.
+                p.Form.BeginInvoke((Action)(() => ProgramHost.Field<ToolStripMenuItem>(p.Form, "quit_toolStripMenuItem").PerformClick()));
+                ProgramHost.Until(() => p.Form.IsDisposed && !p.Form.bool_MyConnectionThreadIsRunning, "quit", 10000);
+                Assert.True(File.Exists(settings));
+            }
+        }
+
+        [Fact]
         public void Diagnosis_offers_FDX_ADV_sampling_and_Single_only_at_intern_access()
         {
             using (var p = new ProgramHost().StartReader().StartProgram().Connect())
