@@ -116,7 +116,17 @@ namespace Priretra
                 File = dialog.FileName;
                 // A StreamWriter on a path overwrites any existing file of that name instead of
                 // appending.
-                File_W = new System.IO.StreamWriter(File);
+                try
+                {
+                    File_W = new System.IO.StreamWriter(File);
+                }
+                catch (Exception Ex)
+                {
+                    System.Windows.Forms.MessageBox.Show(Ex.ToString());
+                    File = "";
+                    File_W = null;
+                    return;
+                }
                 File_W.WriteLine("Animal Counter" + str_date + "_" + str_hours);
                 Group_cnt = 1;
                 int_IdCounter = 0;
