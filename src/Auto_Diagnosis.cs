@@ -67,22 +67,22 @@ namespace Priretra
         /// </summary>
         private void btn_Start_Click(object sender, EventArgs e)
         {
-            if (this.MyDleDevice.IsConnectionOk())
+            if (!bool_Thread_is_Running && this.MyDleDevice.IsConnectionOk())
             {
                 FolderBrowserDialog dialog = new FolderBrowserDialog();
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    // SavePath is replaced before the running check. A second Start during a run
-                    // therefore still creates a folder and redirects the later saves of the
-                    // running worker there.
+                    // SavePath is only replaced when no run is active, so a running worker keeps
+                    // its folder.
                     SavePath = dialog.SelectedPath;
                     string directoryName = MyTools.get_Date_String() + "_" + MyTools.get_Time_String(true, '.');
                     SavePath = MyTools.CheckAndCreateDirectory(SavePath, directoryName);
                     this.txt_Save_Path.Text = SavePath;
-                    // The flag is set true only inside the worker. A second click before the new
-                    // thread reaches that line passes this check again.
+                    // The flag is set true here before the thread starts, so a second click is
+                    // refused.
                     if (!bool_Thread_is_Running)
                     {
+                        bool_Thread_is_Running = true;
                         // Dispatch by device code: 1 starts the ABR105 run. 2, 3, 5 and 0x1b fall
                         // through to the ABR200 run at the end. 13, 0x11 and 0x16 start the
                         // ASR400-700 run. 14, 15, 0x12 and 0x13 start the ASR550 run. Any other
@@ -106,6 +106,7 @@ namespace Priretra
                                     }
                                     else
                                     {
+                                        bool_Thread_is_Running = false;
                                         MessageBox.Show("Autodiagnsis: Error(unknown device)");
                                     }
                                     return;
@@ -268,11 +269,10 @@ namespace Priretra
                     }
                 }
             }
-            catch (IOException exception)
+            catch (Exception exception)
             {
-                // Only IOException is caught. Any other exception thrown on this worker thread is
-                // unhandled and ends the process. The flag also stays true after an IOException,
-                // which blocks later starts.
+                // Any exception ends the run and clears the flag so a later start is possible.
+                bool_Thread_is_Running = false;
                 MessageBox.Show(exception.ToString());
             }
         }
@@ -551,8 +551,9 @@ namespace Priretra
                     }
                 }
             }
-            catch (IOException exception)
+            catch (Exception exception)
             {
+                bool_Thread_is_Running = false;
                 MessageBox.Show(exception.ToString());
             }
         }
@@ -866,8 +867,8 @@ namespace Priretra
                                                                     else
                                                                     {
                                                                         // RF is switched off only after all RF-on samples
-                                                                        // are saved. Any failure before "set RF on" ends the
-                                                                        // run with the field still off.
+                                                                        // are saved. A failure after that point switches the
+                                                                        // field back on before the run ends.
                                                                         this.Set_RichTextBox_AppendText(this.txt_box_Info, "\rset RF off");
                                                                         status_return = this.MyDleDevice.set_RF_Activation(false);
                                                                         if (status_return != 0)
@@ -915,6 +916,7 @@ namespace Priretra
                                                                                 {
                                                                                     this.Set_RichTextBox_AppendText(this.txt_box_Info, "Error");
                                                                                 }
+                                                                                this.MyDleDevice.set_RF_Activation(true);
                                                                                 bool_Thread_is_Running = false;
                                                                             }
                                                                             else
@@ -925,6 +927,7 @@ namespace Priretra
                                                                                 if (status_return != 0)
                                                                                 {
                                                                                     this.Set_RichTextBox_AppendText(this.txt_box_Info, " Save_Error");
+                                                                                    this.MyDleDevice.set_RF_Activation(true);
                                                                                     bool_Thread_is_Running = false;
                                                                                 }
                                                                                 else
@@ -957,6 +960,7 @@ namespace Priretra
                                                                                         {
                                                                                             this.Set_RichTextBox_AppendText(this.txt_box_Info, "Error");
                                                                                         }
+                                                                                        this.MyDleDevice.set_RF_Activation(true);
                                                                                         bool_Thread_is_Running = false;
                                                                                     }
                                                                                     else
@@ -965,6 +969,7 @@ namespace Priretra
                                                                                         if (status_return != 0)
                                                                                         {
                                                                                             this.Set_RichTextBox_AppendText(this.txt_box_Info, " Save_Error");
+                                                                                            this.MyDleDevice.set_RF_Activation(true);
                                                                                             bool_Thread_is_Running = false;
                                                                                         }
                                                                                         else
@@ -1011,8 +1016,9 @@ namespace Priretra
                     }
                 }
             }
-            catch (IOException exception)
+            catch (Exception exception)
             {
+                bool_Thread_is_Running = false;
                 MessageBox.Show(exception.ToString());
             }
         }
@@ -1200,8 +1206,9 @@ namespace Priretra
                     }
                 }
             }
-            catch (IOException exception)
+            catch (Exception exception)
             {
+                bool_Thread_is_Running = false;
                 MessageBox.Show(exception.ToString());
             }
         }

@@ -242,6 +242,16 @@ namespace Priretra.Tests
                 Assert.True(File.Exists(Path.Combine(folder, "Reader Configuration.asr")));
                 Assert.False(File.Exists(Path.Combine(folder, "FDX Sample 1.dat")));
                 Assert.DoesNotContain("cmd 0x96 (150)", p.ReaderLog());
+
+                // Started again and cancelled while the field is off for the RF-off samples, the run
+                // switches the field on again.
+                p.Do(() => Ctl<NumericUpDown>(w, "numericUpDown_Samples").Value = 100);
+                PressForBox(p, w, "btn_Start");
+                AnswerFolder(p, p.Home);
+                WaitText(p, w, "txt_box_Info", "get HDX Diagnosis (RF-off", 90000);
+                Press(p, w, "btn_Cancel");
+                ProgramHost.Until(() => p.ReaderLog().Split('\n').Last(l => l.Contains("cmd 0x96 (150)")).Contains("data [01]"), "the field on again");
+                Assert.EndsWith("Cancel", Text(p, w, "txt_box_Info"));
                 p.Do(() => w.Close());
             }
         }
