@@ -54,7 +54,7 @@ namespace Priretra
         public bool isOk(ref byte[] pBuffer, int numBytes)
         {
             // Running the checksum over a message that ends in its own checksum bytes yields zero.
-            return (calc(ref pBuffer, numBytes) == 0);
+            return (pBuffer.Length >= numBytes && calc(ref pBuffer, numBytes) == 0);
         }
     }
 }
