@@ -73,7 +73,7 @@ namespace Priretra
 
 		public bool isOk(ref byte[] pBuffer, int numBytes)
 		{
-			return (calc(ref pBuffer, numBytes) == 0);
+			return (numBytes <= pBuffer.Length) && (calc(ref pBuffer, numBytes) == 0);
 		}
 		public byte Crc
 		{
