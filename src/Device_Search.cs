@@ -11,6 +11,8 @@ namespace Priretra
     {
         public bool bool_MySearch_Thread_is_Running = false;
 
+        private Thread m_Search_Thread;
+
         private Form1 m_form1;
 
         // benoetige ich fuer check_Device
@@ -45,8 +47,13 @@ namespace Priretra
                 // The scan runs on a background thread so the dialog stays responsive during slow
                 // serial timeouts. IsBackground keeps the thread from holding the process open
                 // after the forms close.
+                if (m_Search_Thread != null && m_Search_Thread.IsAlive)
+                    return;
+
                 Thread Search_Thread = new Thread(this.Search_Thread);
                 Search_Thread.IsBackground = true;
+                bool_MySearch_Thread_is_Running = true;
+                m_Search_Thread = Search_Thread;
                 Search_Thread.Start();
 
                 btn_Search.Text = "cancel";
@@ -59,87 +66,93 @@ namespace Priretra
         /// </summary>
         private void Search_Thread()
         {
-            // The list is disabled during the scan so it cannot be double-clicked while entries
-            // are still being added.
-            ThreadSafe.Set_Listbox_Enabled(listBox_Devices, false);
-            // The main form's connection is dropped before probing, so the scan does not compete
-            // with it for a port. It is connected again only by a double-click on a result.
-            m_form1.Disconnect();
-
-            // The flag is set true only inside the new thread, after the disconnect. A second
-            // click on the button in that short window still sees false and can start a second
-            // search thread.
-            bool_MySearch_Thread_is_Running = true;
-
-            Set_ListBox_ItemsClear(listBox_Devices);
-
-            Set_ProgressBar_Value(progressBar_Search, 0);
-
-
-            // The shared config is rewritten during the scan, so the main form's connection
-            // settings end up pointing at the last port tried, not the one the user had before.
-            Form1.config.Connection = "Serial";
-            string[] PortName_List = Connection.Get_sorted_PortNames();
-            int[] BaudRate_List = new int[] { 4800, 9600, 19200, 38400, 57600, 115200 };
-
-            int count_max = PortName_List.Length * BaudRate_List.Length;
-            int count_now = 0;
-            int progress_now = 0;
-            foreach (string PortName in PortName_List)
+            try
             {
-                Form1.config.PortName = PortName;
-                // This counts the baud rates not yet tried on this port. It starts at the full
-                // list length and goes down by one for each try.
-                int bol_First = BaudRate_List.Length;
+                // The list is disabled during the scan so it cannot be double-clicked while entries
+                // are still being added.
+                ThreadSafe.Set_Listbox_Enabled(listBox_Devices, false);
+                // The main form's connection is dropped before probing, so the scan does not compete
+                // with it for a port. It is connected again only by a double-click on a result.
+                m_form1.Disconnect();
 
-                foreach (int BaudRate in BaudRate_List)
+                Set_ListBox_ItemsClear(listBox_Devices);
+
+                Set_ProgressBar_Value(progressBar_Search, 0);
+
+
+                // The shared config is rewritten during the scan, so the main form's connection
+                // settings end up pointing at the last port tried, not the one the user had before.
+                Form1.config.Connection = "Serial";
+                string[] PortName_List = Connection.Get_sorted_PortNames();
+                int[] BaudRate_List = new int[] { 4800, 9600, 19200, 38400, 57600, 115200 };
+
+                int count_max = PortName_List.Length * BaudRate_List.Length;
+                int count_now = 0;
+                int progress_now = 0;
+                foreach (string PortName in PortName_List)
                 {
-                    // The cancel check runs only between probes. A check_Device already running
-                    // finishes its serial exchange before the loop stops, so cancelling is not
-                    // immediate.
-                    if (!bool_MySearch_Thread_is_Running) break;
+                    Form1.config.PortName = PortName;
+                    // This counts the baud rates not yet tried on this port. It starts at the full
+                    // list length and goes down by one for each try.
+                    int bol_First = BaudRate_List.Length;
 
-                    // Progress is a percentage of all port and baud pairs tried so far. Example: 3
-                    // ports times 6 rates gives count_max 18, so the 4th try shows 100*4/18 = 22.
-                    // The clamp keeps the value within the bar's Maximum, because setting a
-                    // ProgressBar Value above Maximum throws.
-                    progress_now = 100 * ++count_now / count_max;
-                    if (progress_now > progressBar_Search.Maximum) progress_now = progressBar_Search.Maximum;
-                    Set_ProgressBar_Value(progressBar_Search, progress_now);
-                    bol_First--;
-
-                    // check_Device returns -1 when the port cannot be opened and 0 when a reader
-                    // answered and was listed. Any other value means something answered at this
-                    // rate but the probe failed, so the next baud rate on the same port is still
-                    // tried.
-                    int int_Error = check_Device(PortName, BaudRate);
-                    if (int_Error == -1 || int_Error == 0)
+                    foreach (int BaudRate in BaudRate_List)
                     {
-                        // A result of 0 or -1 ends the useful work on this port. Then the baud
-                        // rates still left on it are added to the count so the bar jumps to where
-                        // the next port starts. bol_First holds how many rates are left after the
-                        // current one.
-                        count_now = count_now + bol_First;
+                        // The cancel check runs only between probes. A check_Device already running
+                        // finishes its serial exchange before the loop stops, so cancelling is not
+                        // immediate.
+                        if (!bool_MySearch_Thread_is_Running) break;
 
-                        // This step also adds one for the jump. So a port finished early can count
-                        // one more than its six tries, and the clamp above keeps that excess from
-                        // going past Maximum.
+                        // Progress is a percentage of all port and baud pairs tried so far. Example: 3
+                        // ports times 6 rates gives count_max 18, so the 4th try shows 100*4/18 = 22.
+                        // The clamp keeps the value within the bar's Maximum, because setting a
+                        // ProgressBar Value above Maximum throws.
                         progress_now = 100 * ++count_now / count_max;
                         if (progress_now > progressBar_Search.Maximum) progress_now = progressBar_Search.Maximum;
                         Set_ProgressBar_Value(progressBar_Search, progress_now);
+                        bol_First--;
+
+                        // check_Device returns -1 when the port cannot be opened and 0 when a reader
+                        // answered and was listed. Any other value means something answered at this
+                        // rate but the probe failed, so the next baud rate on the same port is still
+                        // tried.
+                        int int_Error = check_Device(PortName, BaudRate);
+                        if (int_Error == -1 || int_Error == 0)
+                        {
+                            // A result of 0 or -1 ends the useful work on this port. Then the baud
+                            // rates still left on it are added to the count so the bar jumps to where
+                            // the next port starts. bol_First holds how many rates are left after the
+                            // current one.
+                            count_now = count_now + bol_First;
+
+                            // This step also adds one for the jump. So a port finished early can count
+                            // one more than its six tries, and the clamp above keeps that excess from
+                            // going past Maximum.
+                            progress_now = 100 * ++count_now / count_max;
+                            if (progress_now > progressBar_Search.Maximum) progress_now = progressBar_Search.Maximum;
+                            Set_ProgressBar_Value(progressBar_Search, progress_now);
+                        }
                     }
                 }
+
+                // The flag is cleared here however the loops ended, so the button click and the
+                // double-click handler see the search as finished.
+                bool_MySearch_Thread_is_Running = false;
+                Set_TextBox_Text(txt_Info, "Info: search stopped");
+
+                Set_Button_Text(btn_Search, "search");
+
+                Set_ProgressBar_Value(progressBar_Search, 0);
+                ThreadSafe.Set_Listbox_Enabled(listBox_Devices, true);
             }
-
-            // The flag is cleared here however the loops ended, so the button click and the
-            // double-click handler see the search as finished.
-            bool_MySearch_Thread_is_Running = false;
-            Set_TextBox_Text(txt_Info, "Info: search stopped");
-
-            Set_Button_Text(btn_Search, "search");
-
-            Set_ProgressBar_Value(progressBar_Search, 0);
-            ThreadSafe.Set_Listbox_Enabled(listBox_Devices, true);
+            catch (ObjectDisposedException)
+            {
+                // The dialog was closed while the search was updating it.
+            }
+            catch (InvalidOperationException)
+            {
+                // The dialog's handle was destroyed while the search was updating it.
+            }
         }
 
         /// <summary>
