@@ -1075,7 +1075,7 @@ namespace Priretra
 
 		private void btn_File_Operation_Record_Click(object sender, System.EventArgs e)
 		{
-			if (!bool_Sample_Record_Thread_Run)
+			if (!bool_Sample_Record_Thread_Run && (bool_FDX_Thread_Run || bool_HDX_Thread_Run || bool_RSSI_Thread_Run || bool_w_sync_Thread_Run))
 			{
 				btn_File_Operation_Record.Text = m_form1.get_LNG_String(1416, "Record Stop");
 				Thread Diagnosis_Thread = new Thread(new ThreadStart(this.SampleRecordThread));

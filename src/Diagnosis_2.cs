@@ -1258,7 +1258,7 @@ namespace Priretra
             {
                 stop_SampleRecordThread();
             }
-            else
+            else if (check_Thread_Run())
             {
                 btn_File_Operation_Record.Text = "Record Stop";
                 Thread MyThread = new Thread(SampleRecordThread);

@@ -312,6 +312,9 @@ namespace Priretra.Tests
                 PressForBox(p, again, "File_Operation_Open_File");
                 AnswerFile(p, file, "Open");
                 ProgramHost.Until(() => p.Get(() => Ctl<HScrollBar>(again, "hScrollBar_Sample_Amount").Maximum) == recorded - 1, "the samples loaded");
+                // Record without live sampling records nothing and keeps the samples loaded.
+                Press(p, again, "btn_File_Operation_Record");
+                Assert.Equal("Record", Text(p, again, "btn_File_Operation_Record"));
                 // Played back one sample after the other, to the last one.
                 PressForBox(p, again, "btn_File_Operation_Play");
                 WaitText(p, again, "btn_File_Operation_Play", "Stop");
@@ -354,6 +357,10 @@ namespace Priretra.Tests
                 AnswerFile(p, file, "Open");
                 p.Do(() => Ctl<Label>(again, "lab_File_Operation_Playlengt").Invalidate());
                 WaitText(p, again, "lab_File_Operation_Playlengt", "Samples: 100");
+                // Record without live sampling records nothing and keeps the samples loaded.
+                Press(p, again, "btn_File_Operation_Record");
+                System.Threading.Thread.Sleep(500);
+                Assert.Equal(100, ProgramHost.Field<int>(again, "Samples_Amount"));
                 p.Do(() => again.Close());
             }
         }
