@@ -1590,6 +1590,7 @@ namespace Priretra
         {
             Byte[] l_byt_Data = new Byte[0];
             int int_err = DLE_send_Message_and_get_Answer(0x53, ref l_byt_Data, 500);
+            if (int_err != 0) return int_err;
 
             if (l_byt_Data.Length == 7)
             {
@@ -1866,7 +1867,7 @@ namespace Priretra
         public int get_DB_AlarmListN(Byte byt_Nr, ref string str_Message)
         {
             if (byt_Nr > 250) return ((int)ERROR_CODE.ERROR_DATA_SIZE);
-            if (byt_Nr == 0x08) return ((int)ERROR_CODE.ERROR_DATA_SIZE);
+            if (byt_Nr == 0) return ((int)ERROR_CODE.ERROR_DATA_SIZE);
 
             Byte[] l_byt_Data = new Byte[1];
             l_byt_Data[0] = byt_Nr;
@@ -2831,7 +2832,7 @@ namespace Priretra
         public int get_UHF_all(ref Byte[,] byt_Value)
         {
             Byte[] l_byt_Data = new Byte[0];
-            int int_err = DLE_send_Message_and_get_Answer(157, 0, l_byt_Data, ref l_byt_Data, 500);
+            int int_err = DLE_send_Message_and_get_Answer(156, 0, l_byt_Data, ref l_byt_Data, 500);
             if (int_err != 0) return int_err;
 
             int l_int_PtrIndex = 0;
@@ -4348,9 +4349,9 @@ namespace Priretra
 
             for (int Id = 0; Id < ul_RawData.Length; Id++) ul_RawData[Id] = 0;
 
-            // Words are high byte first and are read while Index < Length - 4. For example, a
-            // 12-byte reply fills entries 0 and 1.
-            for (int Index = 0; Index < (l_byt_Data.Length - 4); Index += 4)
+            // Words are high byte first and are read while Index <= Length - 4. For example, a
+            // 12-byte reply fills entries 0, 1 and 2.
+            for (int Index = 0; Index <= (l_byt_Data.Length - 4); Index += 4)
             {
                 ul_RawData[Index / 4] = (Int32)((l_byt_Data[Index + 0] << 24) + (l_byt_Data[Index + 1] << 16) + (l_byt_Data[Index + 2] << 8) + l_byt_Data[Index + 3]);
             }
