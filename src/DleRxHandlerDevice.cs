@@ -126,10 +126,10 @@ namespace Priretra
                             else//Otherwise it was just the start of a new packet
                             {
                                 // An unescaped STX in the middle of a frame starts a new one. It
-                                // is replayed in SOM_OK so the reset happens in WAIT_SOM, and the
+                                // is replayed in WAIT_SOM so the reset happens there, and the
                                 // return skips the CRC update that WAIT_SOM's init would otherwise
                                 // follow.
-                                byt_Status = STATUS.SOM_OK;
+                                byt_Status = STATUS.WAIT_SOM;
                                 update((byte)ASCII.STX);
                                 return;
                             }

@@ -61,6 +61,14 @@ namespace Priretra.Tests
             frame[frame.Length - 2] ^= 0x55;
             foreach (byte b in frame) rx.update(b);
             Assert.False(rx.NewMessageComplite);
+
+            // A frame cut off in its data, straight followed by a whole frame: the whole one is taken.
+            rx.Reset();
+            for (int i = 0; i < 5; i++) rx.update(frame[i]);
+            foreach (byte b in Frame(false, 0x01, 0xF0, 0x29, 0x33)) rx.update(b);
+            Assert.True(rx.NewMessageComplite);
+            Assert.Equal(0x29, rx.CMD);
+            Assert.Equal(new byte[] { 0x33 }, rx.Data);
         }
         [Fact]
         public void Host_handler_reads_ack_nak_and_tag_event_frames()
