@@ -150,7 +150,7 @@ namespace Priretra
                             }
                             else//Otherwise it was just the start of a new packet
                             {
-                                byt_Status = STATUS.SOM_OK;
+                                byt_Status = STATUS.WAIT_SOM;
                                 update((byte)ASCII.STX);
                                 return;
                             }

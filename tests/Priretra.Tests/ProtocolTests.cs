@@ -98,6 +98,14 @@ namespace Priretra.Tests
             rx.Reset();
             foreach (byte b in Frame(true, 0x01, 0xF0, 0x06, 0x29)) rx.update(b);
             Assert.False(rx.NewMessageComplite);
+
+            // A frame cut off in its data, straight followed by a whole frame: the whole one is taken.
+            rx.Reset();
+            for (int i = 0; i < 6; i++) rx.update(answer[i]);
+            foreach (byte b in Frame(true, 0xF0, 0x01, 0x06, 0x2A, 0x33)) rx.update(b);
+            Assert.True(rx.NewMessageComplite);
+            Assert.Equal(0x2A, rx.CMD);
+            Assert.Equal(new byte[] { 0x33 }, rx.Data);
         }
     }
 }
