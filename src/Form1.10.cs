@@ -782,19 +782,18 @@ namespace Priretra
 
                 int_Zaehlwerk++;
 
-                // Unlike DleHandleThread, this changes the progress bar directly from the worker
-                // thread, not through a thread-safe helper.
-                progressBar_InfoThread.PerformStep();
+                // The step is passed to the UI thread that owns the progress bar.
+                progressBar_InfoThread.BeginInvoke((MethodInvoker)delegate { progressBar_InfoThread.PerformStep(); });
             }
             while ((bool_MyInfoThreadIsRunning == true) &&
                     (int_Zaehlwerk < int_TIMEOUT_FAKTOR));
 
             // Ergebnis wird nur kurz angezeigt, bevor die Progress Bar zurück gesetzt wird
-            progressBar_InfoThread.Value = int_TIMEOUT_FAKTOR;  // erscheint nur kurz, bevor alles zurückgesetzt wird
+            Set_ProgressBar_Value(progressBar_InfoThread, int_TIMEOUT_FAKTOR);  // erscheint nur kurz, bevor alles zurückgesetzt wird
             Thread.Sleep(int_TIMEOUT_FAKTOR);
 
             // ProgressBar zurücksetzen
-            progressBar_InfoThread.Value = 0;
+            Set_ProgressBar_Value(progressBar_InfoThread, 0);
 
             bool_MyInfoThreadIsRunning = false;
         } // private void InfoThread()
