@@ -98,6 +98,11 @@ namespace Priretra
                 bool_MyGraph_Thread_is_Running = false;
                 return;
             }
+            // A stopped sweep may still be inside its device call; no new one starts before it has ended.
+            if (thr_Graph != null && thr_Graph.IsAlive)
+            {
+                return;
+            }
             if (MyDleDevice.IsConnectionOk() == false)
             {
                 txt_Info.Text = "Info: No Connection to Device";

@@ -122,6 +122,9 @@ namespace Priretra
             return int_Return;
         }
 
+        // Worker of the last graph run, kept so that no new run starts before it has ended.
+        private Thread thr_Graph_Thread;
+
         //###F026###
         private void btn_get_Graph_Click(object sender, EventArgs e)
         {
@@ -135,6 +138,11 @@ namespace Priretra
             }
             else
             {
+                if (thr_Graph_Thread != null && thr_Graph_Thread.IsAlive)
+                {
+                    return;
+                }
+
                 // The three frequency flags are copied from the checkboxes before the thread
                 // starts, so the thread never reads these controls itself. Changing a checkbox
                 // during a run does not change which curves are sampled.
@@ -170,6 +178,8 @@ namespace Priretra
                 // process open when the form closes.
                 Thread t = new Thread(Graph_Thread);
                 t.IsBackground = true;
+                Autotuning.bool_MyGraph_Thread_is_Running = true;
+                thr_Graph_Thread = t;
                 t.Start();
                 btn_get_Graph.Text = ("stop");
             }
@@ -178,9 +188,8 @@ namespace Priretra
         //###F026###
         private void Graph_Thread()
         {
-            // The running flag is raised here, inside the thread, and lowered again at the end of
-            // this method whatever path the sweep took.
-            Autotuning.bool_MyGraph_Thread_is_Running = true;
+            // The running flag is raised by the button handler before the thread starts, and lowered
+            // again at the end of this method whatever path the sweep took.
 
             int int_Return;
 
