@@ -1015,7 +1015,7 @@
                     comboBox_CustomFormat_InitialCharacter.SelectedIndex = 0;
                 }
             }
-            catch (IOException e1) {
+            catch (Exception e1) {
                 if (bol_ShowTryCatchExeption) {
                     MessageBox.Show(e1.ToString());
                 }
