@@ -1317,11 +1317,11 @@ namespace Priretra
             str_peerAddress = MyTools.Convert_String_to_HexString(txt_BT_PeerAddress.Text.ToUpper());
 
             // The typed text goes through a string-to-hex conversion first, so it can be longer
-            // than 12 characters. Remove(12, 1) deletes only the single character at index 12. A
-            // 14-character result therefore comes out at 13 characters, not 12.
+            // than 12 characters. Remove(12) deletes every character from index 12 on, so the
+            // result is cut to exactly 12 characters.
             if (str_peerAddress.Length > 12)
             {
-                str_peerAddress = str_peerAddress.Remove(12, 1);
+                str_peerAddress = str_peerAddress.Remove(12);
             }
             // Short input is padded with '0' on the right, so the address keeps its leading
             // digits. For example, "00A0" becomes "00A000000000".
