@@ -998,33 +998,33 @@ namespace Priretra
             int return_val = 0;
             if (return_val == 0)
             {
-                set_LAN_Enable();
+                return_val = set_LAN_Enable();
             }
             if (return_val == 0)
             {
-                set_LAN_ConfigPriority();
+                return_val = set_LAN_ConfigPriority();
             }
             // The device name is only written when the reader has configuration priority. This
             // mirrors the Set buttons that get disabled when the LAN side has priority.
             if((return_val == 0) && (get_LAN_ConfigPriority_from_Demo()))
             {
-                set_LAN_DeviceName();
+                return_val = set_LAN_DeviceName();
             }
             if (return_val == 0)
             {
-                set_LAN_Protocol();
+                return_val = set_LAN_Protocol();
             }
             if (return_val == 0)
             {
-                set_LAN_LocalPort();
+                return_val = set_LAN_LocalPort();
             }
             if (return_val == 0)
             {
-                set_LAN_RemoteIp();
+                return_val = set_LAN_RemoteIp();
             }
             if (return_val == 0)
             {
-                set_LAN_RemotePort();
+                return_val = set_LAN_RemotePort();
             }
             return return_val;
         }
