@@ -563,25 +563,34 @@ namespace Priretra
             return RequestData;
         }
 
+        private readonly object obj_ReaderStatusPoll_Lock = new object();
+
         /// <summary>
         /// Shared handler for all poll checkboxes: clearing every selection asks the running thread
         /// to stop, and the first selection starts a single background thread if none is running.
         /// </summary>
         private void checkBox_ReaderStatus_Poll_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (get_ReaderStatus_Poll_Request_Amount() == 0)
+            lock (obj_ReaderStatusPoll_Lock)
             {
-                // The thread notices this flag after its current request and during its wait, so
-                // it stops within one poll cycle.
-                bool_MyReaderStatusPollThread_IsClosing = true;
-            }
-            else if (!bool_MyReaderStatusPollThread_IsRunning)
-            {
-                bool_MyReaderStatusPollThread_IsClosing = false;
-                Thread MyReaderStatusPollThread = new Thread(new ThreadStart(ReaderStatusPoll_Thread));
-                // Background thread so it does not keep the process alive when the form closes.
-                MyReaderStatusPollThread.IsBackground = true;
-                MyReaderStatusPollThread.Start();
+                if (get_ReaderStatus_Poll_Request_Amount() == 0)
+                {
+                    // The thread notices this flag after its current request and during its wait, so
+                    // it stops within one poll cycle.
+                    bool_MyReaderStatusPollThread_IsClosing = true;
+                }
+                else
+                {
+                    bool_MyReaderStatusPollThread_IsClosing = false;
+                    if (!bool_MyReaderStatusPollThread_IsRunning)
+                    {
+                        bool_MyReaderStatusPollThread_IsRunning = true;
+                        Thread MyReaderStatusPollThread = new Thread(new ThreadStart(ReaderStatusPoll_Thread));
+                        // Background thread so it does not keep the process alive when the form closes.
+                        MyReaderStatusPollThread.IsBackground = true;
+                        MyReaderStatusPollThread.Start();
+                    }
+                }
             }
         }
         /// <summary>
@@ -740,7 +749,7 @@ namespace Priretra
                 Thread.Sleep(int_DELAYTIME_FAKTOR);
                 Set_TrackBar_BackColor(trackBar_ReaderStatus_PollSpeed, SystemColors.Control);
                 // Checked before the wait so a stop request skips the delay.
-                if (bool_MyReaderStatusPollThread_IsClosing) break;
+                if (bool_MyReaderStatusPollThread_IsClosing) continue;
                 int delay;
                 // Wait is delay × int_TIMEOUT_FAKTOR, checked each step so closing is not held up;
                 // positions 0, 1, 2 give 10, 5, 1 steps and any higher position gives no wait.
@@ -756,10 +765,18 @@ namespace Priretra
                     if (bool_MyReaderStatusPollThread_IsClosing) break;
                     Thread.Sleep(int_TIMEOUT_FAKTOR);
                 }
-            } while (!bool_MyReaderStatusPollThread_IsClosing);
-            // Both flags are reset here so the checkbox handler can start a fresh thread later.
-            bool_MyReaderStatusPollThread_IsClosing = false;
-            bool_MyReaderStatusPollThread_IsRunning = false;
+            } while (!ReaderStatusPoll_Thread_Finish());
+        }
+        private bool ReaderStatusPoll_Thread_Finish()
+        {
+            lock (obj_ReaderStatusPoll_Lock)
+            {
+                if (!bool_MyReaderStatusPollThread_IsClosing) return false;
+                // Both flags are reset here so the checkbox handler can start a fresh thread later.
+                bool_MyReaderStatusPollThread_IsClosing = false;
+                bool_MyReaderStatusPollThread_IsRunning = false;
+                return true;
+            }
         }
         /// <summary>
         /// Label texts assume int_TIMEOUT_FAKTOR steps of about 100 ms, matching the 10, 5 and 1
