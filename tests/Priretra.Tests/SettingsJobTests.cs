@@ -368,6 +368,11 @@ namespace Priretra.Tests
                 p.Do(() => Form1.config.Access = Form1.str_AccessIntern);
                 p.Click("aBR200ToolStripMenuItem");
                 Assert.True(statusTab());
+                // The AWR300 status poll box, like the others, starts the status polling.
+                CheckBox awr300Status = F<CheckBox>(p.Form, "checkBox_ReaderStatus_AWR300_Status");
+                p.Do(() => { Form1.config.Device = (int)Form1.PRIRETRA_DEVICE.AWR300; awr300Status.Checked = true; });
+                Assert.True(F<bool>(p.Form, "bool_MyReaderStatusPollThread_IsRunning"));
+                p.Do(() => awr300Status.Checked = false);
                 p.Click("aBR105ToolStripMenuItem");
                 Assert.False(statusTab());
             }
