@@ -443,7 +443,7 @@ namespace Priretra
             // The scan covers slots 0 to g_int_TagListCnt-1. Once the ring buffer is full, the
             // count stays at int_TIMEOUT_FAKTOR, so every slot is checked even after the write
             // pointer wraps.
-            for (int Cnt = g_int_TagListCnt - 1; Cnt >= 0; Cnt--)
+            for (int Cnt = g_int_TagListCnt - 1; (g_File_W_Tag_List != null) && (int_StreamWirter_CreationDay == DateTime.Now.Day) && (Cnt >= 0); Cnt--)
             {
                 // There is no break, so a match anywhere in the buffer marks the tag as known.
                 // Duplicates cannot pile up, because only unknown tags are stored.
@@ -518,6 +518,11 @@ namespace Priretra
                 {
                     // On IOException the writer stays null and this tag is not written. The next
                     // read tries to open the file again.
+                    MessageBox.Show(ex.ToString());
+                    return;
+                }
+                catch (UnauthorizedAccessException ex)
+                {
                     MessageBox.Show(ex.ToString());
                     return;
                 }
@@ -601,8 +606,8 @@ namespace Priretra
         }
 
         /// <summary>
-        /// This paint handler also changes state. Each repaint with status 0 or an unknown status
-        /// reopens the port dialog and clears config.ConnectionStatus.
+        /// This paint handler also changes state. A repaint with status 0 or an unknown status
+        /// opens the port dialog once per connect attempt and clears config.ConnectionStatus.
         /// </summary>
         private void lab_Connection_Paint(object sender, PaintEventArgs e)
         {
@@ -649,9 +654,11 @@ namespace Priretra
 
                     // Opens the port selection so the user can choose a different port after the
                     // failure.
-                    comport_ToolStripMenuItem_Click(sender, e);
-
-                    config.ConnectionStatus = false;
+                    if (config.ConnectionStatus == true)
+                    {
+                        config.ConnectionStatus = false;
+                        comport_ToolStripMenuItem_Click(sender, e);
+                    }
                     break;
             }
 

@@ -190,7 +190,13 @@ namespace Priretra.Tests
                 Assert.Equal(Color.Black.ToArgb(), StatusColour(p).ToArgb());
                 Assert.False(Form1.config.ConnectionStatus);
 
-                // The dialog the error opened connects to the right port.
+                // Closed without a choice, the dialog the error opened stays closed when the status
+                // is drawn again; the menu opens it, and it connects to the right port.
+                var first = p.Window<Connection>();
+                p.Do(() => first.Close());
+                p.Do(() => F<Label>(p.Form, "lab_Connection1").Refresh());
+                Assert.Null(p.Get(() => MyTools.IsFormAlreadyOpen(typeof(Connection))));
+                p.Click("comport_ToolStripMenuItem");
                 var c = p.Window<Connection>();
                 p.Do(() =>
                 {
@@ -308,6 +314,8 @@ namespace Priretra.Tests
                 });
 
                 Assert.Equal(new[] { "276 000000012345", "276 000000000777" }, log(true, false, new[] { "12345", "12345", "777", "12345" }));
+                // A new log file starts with no known tags, so a tag of the last file is logged again.
+                Assert.Equal(new[] { "276 000000012345" }, log(true, false, new[] { "12345" }));
                 Assert.Equal(new[] { "276 000000000011", "276 000000000022", "276 000000000011" }, log(false, true, new[] { "11", "11", "22", "11" }));
                 Assert.Equal(4, log(false, false, new[] { "11", "11", "22", "11" }).Length);
 
