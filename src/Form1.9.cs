@@ -28,8 +28,8 @@ namespace Priretra
         {
             try
             {
-                MyDleDevice.Connect_Serial(config.PortName, config.BaudRate);
-                MyDleDevice.ConnectDevice(0xF0, config.DeviceNode);
+                if (MyDleDevice.Connect_Serial(config.PortName, config.BaudRate) != Asr.NO_ERROR) return false;
+                if (MyDleDevice.ConnectDevice(0xF0, config.DeviceNode) != Asr.NO_ERROR) return false;
                 config.ConnectionStatus = true;
             }
             catch
