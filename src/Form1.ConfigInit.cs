@@ -387,6 +387,8 @@ namespace Priretra
             Set_RadioButton_Enabled(this.radioButton_OutputFormat_CustomFormat, true);
             Set_RadioButton_Enabled(this.radioButton_OutputFormat_ShortAscii16, true);
             Set_GroupBox_Visible(this.groupBox_Outputformat_RSSI_Output, false);
+
+            tab_Synchroization_Visible(true);
             
             // Hidden and disabled together, so the sync-mode buttons stay inert even if something
             // else makes the group visible.
