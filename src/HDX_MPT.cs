@@ -419,7 +419,7 @@ namespace Priretra
 					// orange.
 					if (!Convert.ToBoolean(dataGridView_TagData.Rows[i].Cells[11].Value))
 					{
-						dataGridView_TagData.Rows[i].Cells[11].Style.BackColor = System.Drawing.Color.White;
+						dataGridView_TagData_set_BackColor_Row_Lock(i, System.Drawing.Color.White);
 						continue;
 					}
 					int_AnzahlOrangeZeilen++;
