@@ -378,16 +378,18 @@ namespace Priretra
 
         private void btn_ASR550_Click(object sender, System.EventArgs e)
         {
-            // Setting Value from code does not raise Scroll, so the axis labels are not redrawn
-            // here.
+            // Setting Value from code does not raise Scroll, so the axis labels are redrawn
+            // here directly.
             trackBar_ZOOM.Value = 3;
             trackBar_OFFSET.Value = 3;
+            refresh_Labels();
         }
 
         private void button1_Click(object sender, System.EventArgs e)
         {
             trackBar_ZOOM.Value = 2;
             trackBar_OFFSET.Value = 2;
+            refresh_Labels();
         }
 
         #region Vom Designer-Generierter Code
