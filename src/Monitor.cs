@@ -1132,7 +1132,7 @@ namespace Priretra
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.richTextBox_Monitor.Location = new System.Drawing.Point(12, 12);
-            this.richTextBox_Monitor.MaxLength = 12000;
+            this.richTextBox_Monitor.MaxLength = int.MaxValue;
             this.richTextBox_Monitor.Name = "richTextBox_Monitor";
             this.richTextBox_Monitor.Size = new System.Drawing.Size(660, 184);
             this.richTextBox_Monitor.TabIndex = 0;
