@@ -798,21 +798,21 @@ namespace Priretra
         }
 
         /// <summary>
-        /// The worker path returns the string built on the interface thread; the cast and ToString
-        /// only turn the boxed result back into a string.
+        /// The worker path returns the string built on the interface thread; the cast only turns
+        /// the boxed result back into a string.
         /// </summary>
         public static string Get_ComboBox_SelectedItem(ComboBox obj_ComboBox)
         {
             if (obj_ComboBox.InvokeRequired)
             {
                 delagate_Get_ComboBox_SelectedItem _Delegate = new delagate_Get_ComboBox_SelectedItem(Get_ComboBox_SelectedItem);
-                return (string)obj_ComboBox.Invoke(_Delegate, obj_ComboBox).ToString();
+                return (string)obj_ComboBox.Invoke(_Delegate, obj_ComboBox);
             }
             else
             {
                 // The selected entry is returned as text through ToString, so callers get a string
-                // even when non-string items were added.
-                return obj_ComboBox.SelectedItem.ToString(); 
+                // even when non-string items were added; null is returned when nothing is selected.
+                return obj_ComboBox.SelectedItem == null ? null : obj_ComboBox.SelectedItem.ToString(); 
             }
         }
 
