@@ -32,10 +32,11 @@ namespace Priretra {
 
 		/// <summary>
 		/// Starts one background pass that runs whatever MyInfoThreadDelegate holds; the caller
-		/// must assign the delegate first. Nothing here blocks a second start while a pass is
-		/// running, so a double click can run two passes over the same delegate.
+		/// must assign the delegate first. The running flag is set here, before the thread starts,
+		/// so the buttons can refuse a second start while a pass is running.
 		/// </summary>
 		private void StartDleHandleThread(string Info_String, int int_Time_ms) {
+			bool_MyInfoThreadIsRunning = true;
 			this.txt_Info_Box.Text = m_form1.get_LNG_String(2, "Info") + ": " + Info_String;
 			// Marquee speed is the time divided by 100, so 1000 ms gives 10.
 			this.progressBar_InfoThread.MarqueeAnimationSpeed = int_Time_ms / 100;
@@ -103,6 +104,9 @@ namespace Priretra {
 		}
 
 		private void btn_set_Timing_Click(object sender, EventArgs e) {
+			if (bool_MyInfoThreadIsRunning) {
+				return;
+			}
 			this.MyInfoThreadDelegate = new InfoThreadDelegate(this.set_Timing);
 			this.StartDleHandleThread("set Timing", 1000);
 		}
@@ -124,6 +128,9 @@ namespace Priretra {
 		}
 
 		private void btn_get_Timing_Click(object sender, EventArgs e) {
+			if (bool_MyInfoThreadIsRunning) {
+				return;
+			}
 			this.MyInfoThreadDelegate = new InfoThreadDelegate(this.get_Timing);
 			this.StartDleHandleThread("get Timing", 1000);
 		}
