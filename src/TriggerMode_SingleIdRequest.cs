@@ -161,9 +161,10 @@ namespace Priretra
             if (checkBox_Poll_Enable.Checked)
             {
                 btn_get_Single_ID.Enabled = false;
-                // The running flag is set only once the new thread starts. Toggling the checkbox
-                // off and on quickly can start a second loop, or leave the old one alive because
-                // its stop flag was cleared again.
+                bool_Stop_MyPollThread = false;
+                // A loop that is still running goes on, because its stop flag is cleared above.
+                // The running flag is set only once a new thread starts, so toggling the checkbox
+                // off and on quickly can still start a second loop.
                 if (!bool_MyPollThreadIsRunning)
                 {
                     System.Threading.Thread PollThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.PollThread));
