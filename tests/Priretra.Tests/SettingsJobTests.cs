@@ -79,7 +79,7 @@ namespace Priretra.Tests
             ProgramHost.Until(() => p.Form.byt_ConnectionStatus == status && (status > 1 || !p.Form.bool_MyConnectionThreadIsRunning), "link status " + status);
         }
 
-        // J2 ---------------------------------------------------------------------------------
+        // Connection dialog ------------------------------------------------------------------
 
         [Fact]
         public void Connection_dialog_tcp_with_loopback_stores_the_link_connects_and_shows_it_again()
@@ -141,7 +141,7 @@ namespace Priretra.Tests
             }
         }
 
-        // J3 ---------------------------------------------------------------------------------
+        // Connect button ---------------------------------------------------------------------
 
         [Fact]
         public void Connect_button_connects_and_disconnects_with_status_texts_and_colours()
@@ -213,7 +213,7 @@ namespace Priretra.Tests
             }
         }
 
-        // J4 ---------------------------------------------------------------------------------
+        // Search connection ------------------------------------------------------------------
 
         [Fact]
         public void Search_connection_drops_the_link_probes_the_serial_ports_and_lists_no_reader()
@@ -235,7 +235,7 @@ namespace Priretra.Tests
             }
         }
 
-        // J5 ---------------------------------------------------------------------------------
+        // Log file ---------------------------------------------------------------------------
 
         [Fact]
         public void Log_file_window_switches_the_log_on_and_each_known_tag_is_written_once()
@@ -328,7 +328,7 @@ namespace Priretra.Tests
             }
         }
 
-        // J6 ---------------------------------------------------------------------------------
+        // Device menu ------------------------------------------------------------------------
 
         [Fact]
         public void Device_menu_sets_the_model_its_tabs_update_entry_and_label()
@@ -386,7 +386,7 @@ namespace Priretra.Tests
             }
         }
 
-        // J7 ---------------------------------------------------------------------------------
+        // Sound menu -------------------------------------------------------------------------
 
         [Fact]
         public void Sound_menu_sets_the_sound_the_tag_display_reads_and_marks_the_choice()
@@ -413,7 +413,7 @@ namespace Priretra.Tests
             }
         }
 
-        // J8, J9 -----------------------------------------------------------------------------
+        // Save and load file -----------------------------------------------------------------
 
         [Fact]
         public void Save_file_writes_the_reader_settings_read_at_connect()
@@ -491,7 +491,7 @@ namespace Priretra.Tests
             }
         }
 
-        // J24 --------------------------------------------------------------------------------
+        // Info window ------------------------------------------------------------------------
 
         [Fact]
         public void Info_window_shows_the_version_and_only_a_whole_key_sequence_sets_the_access()
@@ -516,7 +516,7 @@ namespace Priretra.Tests
             }
         }
 
-        // J25 --------------------------------------------------------------------------------
+        // Update -----------------------------------------------------------------------------
 
         private static string UpdateFolder { get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ASR Update"); } }
 

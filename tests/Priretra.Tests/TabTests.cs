@@ -75,7 +75,7 @@ namespace Priretra.Tests
         /// <summary>The reader log from the given length on: what the reader got since then.</summary>
         static string LogSince(ProgramHost p, int from) { return p.ReaderLog().Substring(from); }
 
-        // ------------------------------------------------------------------ J35 Main
+        // ------------------------------------------------------------------ Main
 
         [Fact]
         public void Main_tab_shows_country_code_id_type_and_animal_flag_of_each_tag_received()
@@ -122,7 +122,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J36 Tag list
+        // ------------------------------------------------------------------ Tag list
 
         [Fact]
         public void Tag_list_has_one_row_per_tag_and_antenna_counting_its_reads_and_clear_empties_it()
@@ -145,7 +145,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J38 General
+        // ------------------------------------------------------------------ General
 
         [Fact]
         public void General_tab_sets_operating_settings_the_reader_keeps_and_reads_them_back()
@@ -281,7 +281,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J39 Tuning
+        // ------------------------------------------------------------------ Tuning
 
         [Fact]
         public void Tuning_tab_shows_the_reader_tuning_and_sets_power_on_and_background_tuning()
@@ -377,7 +377,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J40 TX/RX
+        // ------------------------------------------------------------------ TX/RX
 
         [Fact]
         public void TX_RX_tab_switches_the_field_and_sets_power_and_receiver_sensitivity()
@@ -424,7 +424,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J41 Output format
+        // ------------------------------------------------------------------ Output format
 
         [Fact]
         public void Output_format_tab_sets_the_format_the_reader_sends_and_the_main_tab_still_shows_the_tag()
@@ -477,7 +477,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J42 Synchronization
+        // ------------------------------------------------------------------ Synchronization
 
         [Fact]
         public void Synchronization_tab_sets_the_mode_and_only_the_settings_of_that_mode()
@@ -515,7 +515,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J43 Module
+        // ------------------------------------------------------------------ Module
 
         [Fact]
         public void Module_tab_shows_the_module_and_sets_its_power_and_baud_rate()
@@ -543,7 +543,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J44 Bluetooth
+        // ------------------------------------------------------------------ Bluetooth
 
         [Fact]
         public void Bluetooth_tab_sets_the_module_settings_and_keeps_the_peer_history_to_the_next_start()
@@ -594,7 +594,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J45 WLAN, J46 WLAN (alternative)
+        // ------------------------------------------------------------------ WLAN, WLAN (alternative)
 
         [Fact]
         public void WLAN_tab_sets_the_network_settings_and_enables_the_fields_of_the_chosen_protocol()
@@ -702,7 +702,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J47 LAN
+        // ------------------------------------------------------------------ LAN
 
         [Fact]
         public void LAN_tab_shows_the_module_status_and_sets_only_with_reader_priority()
@@ -791,7 +791,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J48 Mux
+        // ------------------------------------------------------------------ Mux
 
         [Fact]
         public void Mux_tab_lists_the_antennas_and_a_disabled_antenna_reads_no_more_tags()
@@ -841,7 +841,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J49 Reader status
+        // ------------------------------------------------------------------ Reader status
 
         [Fact]
         public void Reader_status_tab_shows_only_with_the_internal_access_level_and_reads_the_ASR650_values()
@@ -870,7 +870,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J50 Priretra Intern
+        // ------------------------------------------------------------------ Priretra Intern
 
         [Fact]
         public void Intern_tab_reads_FDX_B_raw_data_the_HitagS_temperature_and_the_FDX_ADV_memory()
@@ -898,7 +898,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J51 BT-RF channel
+        // ------------------------------------------------------------------ BT-RF channel
 
         [Fact]
         public void BT_RF_tab_sends_the_chosen_test_channel_to_the_Bluetooth_module()

@@ -130,7 +130,7 @@ namespace Priretra.Tests
             return file;
         }
 
-        // ------------------------------------------------------------------ J19 UHF GEN2
+        // ------------------------------------------------------------------ UHF GEN2
 
         /// <summary>The UHF window's job has ended (its progress bar is reset before the flag).</summary>
         private static void UhfIdle()
@@ -195,7 +195,7 @@ namespace Priretra.Tests
             File.Delete(tags);
         }
 
-        // ------------------------------------------------------------------ J20, J21 trigger mode ID requests
+        // ------------------------------------------------------------------ trigger mode ID requests
 
         [Fact]
         public void Single_id_request_in_trigger_mode_shows_the_first_tag_of_the_checked_antennas()
@@ -247,7 +247,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J23 tag history
+        // ------------------------------------------------------------------ tag history
 
         [Fact]
         public void Clearing_the_tag_history_lets_the_multi_id_request_report_the_tags_of_the_ticked_antennas_again()
@@ -301,7 +301,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J22 ConfigPlus
+        // ------------------------------------------------------------------ ConfigPlus
 
         [Fact]
         public void ConfigPlus_writes_a_setting_to_the_reader_and_get_all_reads_the_list_back()
@@ -347,7 +347,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J26 tag performance counter
+        // ------------------------------------------------------------------ tag performance counter
 
         [Fact]
         public void Tag_performance_counter_counts_tags_per_type_resets_and_lets_go_of_the_main_window_on_close()
@@ -391,7 +391,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J27-J30 internal menu
+        // ------------------------------------------------------------------ internal menu
 
         [Fact]
         public void Hdx_simulation_draws_the_readers_curve_until_stopped()
@@ -473,7 +473,7 @@ namespace Priretra.Tests
             }
         }
 
-        // ------------------------------------------------------------------ J31-J34 settings buttons
+        // ------------------------------------------------------------------ settings buttons
 
         [Fact]
         public void Read_all_puts_the_readers_settings_back_into_the_tabs()
