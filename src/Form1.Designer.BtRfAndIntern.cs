@@ -506,7 +506,7 @@ namespace Priretra
             this.btn_BT_RF_Set.TabIndex = 36;
             this.btn_BT_RF_Set.Text = "set";
             this.btn_BT_RF_Set.UseVisualStyleBackColor = true;
-            this.btn_BT_RF_Set.Click += new System.EventHandler(this.button1_Click);
+            this.btn_BT_RF_Set.Click += new System.EventHandler(this.btn_BT_RF_Set_Click);
             // 
             // radioButton_BT_RF_CH_0
             // 

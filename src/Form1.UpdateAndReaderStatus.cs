@@ -198,7 +198,7 @@ namespace Priretra
 
      
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_BT_RF_Set_Click(object sender, EventArgs e)
         {
             // The worker thread started next runs whatever MyInfoThreadDelegate holds, so the
             // delegate has to be set before the thread is started. The second argument is the time
