@@ -443,7 +443,10 @@ namespace Priretra
             // The scan covers slots 0 to g_int_TagListCnt-1. Once the ring buffer is full, the
             // count stays at int_TIMEOUT_FAKTOR, so every slot is checked even after the write
             // pointer wraps.
-            for (int Cnt = g_int_TagListCnt - 1; (g_File_W_Tag_List != null) && (int_StreamWirter_CreationDay == DateTime.Now.Day) && (Cnt >= 0); Cnt--)
+            // A file still to be opened (first read, after Tag_List_Stop or a day change) starts
+            // with an empty buffer, so the tag is judged only against the file it is written to.
+            bool bol_FileOpen = (g_File_W_Tag_List != null) && (int_StreamWirter_CreationDay == DateTime.Now.Day);
+            for (int Cnt = g_int_TagListCnt - 1; bol_FileOpen && (Cnt >= 0); Cnt--)
             {
                 // There is no break, so a match anywhere in the buffer marks the tag as known.
                 // Duplicates cannot pile up, because only unknown tags are stored.
