@@ -19,8 +19,7 @@ namespace Priretra
         Form1 m_form1;
         /// <summary>
         /// Holds the single operation the next DleHandleThread run will execute. A click handler
-        /// must assign it before calling StartDleHandleThread, and the worker clears it after
-        /// running.
+        /// must assign it before calling StartDleHandleThread, which hands it to the new worker.
         /// </summary>
         InfoThreadDelegate MyInfoThreadDelegate;
         /// <summary>
@@ -65,18 +64,21 @@ namespace Priretra
             // Maps the requested duration to the marquee speed at 10 ms per step. For example,
             // 1000 / 100 = 10.
             progressBar_InfoThread.MarqueeAnimationSpeed = Time / 100;//10ms per Step
-            Thread DataThread = new Thread(new System.Threading.ThreadStart(DleHandleThread));
+            Thread DataThread = new Thread(new System.Threading.ParameterizedThreadStart(DleHandleThread));
             // Background thread, so a device call still running does not keep the process alive
             // after the window closes.
             DataThread.IsBackground = true;
-            DataThread.Start();
+            // The worker gets its own operation, so a press while it runs cannot change it.
+            DataThread.Start(MyInfoThreadDelegate);
         }//function
         /// <summary>
         /// Runs the queued device operation and reports the result. It sets the bar to 90 before
         /// the call and to 100 after it, waits briefly, then resets the bar to 0.
         /// </summary>
-        private void DleHandleThread()
+        private void DleHandleThread(object obj_InfoThreadDelegate)
         {
+            // The operation handed on at the start. A press while this runs starts its own worker.
+            InfoThreadDelegate MyInfoThreadDelegate = (InfoThreadDelegate)obj_InfoThreadDelegate;
             bool_MyInfoThreadIsRunning = true;
             // This start value never reaches InfoError, because both branches below overwrite it.
             int int_Error = 10;
@@ -93,8 +95,7 @@ namespace Priretra
                 // the plain " failed".
                 int_Error = 7000;
             }
-            // Cleared so the operation cannot run a second time. A later start without a new
-            // assignment takes the 7000 path.
+            // Cleared so the operation cannot run a second time.
             MyInfoThreadDelegate = null;
 
             //show error

@@ -691,10 +691,11 @@ namespace Priretra
             progressBar_InfoThread.MarqueeAnimationSpeed = int_Time_ms / int_TIMEOUT_FAKTOR;
 
             // start the Info thread
-            Thread MyThread = new Thread(new ThreadStart(DleHandleThread));
+            Thread MyThread = new Thread(new ParameterizedThreadStart(DleHandleThread));
             // Background threads do not keep the process alive after the main form closes.
             MyThread.IsBackground = true;
-            MyThread.Start();
+            // The worker gets its own operation, so a press while it runs cannot change it.
+            MyThread.Start(MyInfoThreadDelegate);
 
         } // private void StartDleHandleThread(string Info_String, int int_Time)
 
@@ -703,8 +704,11 @@ namespace Priretra
         /// resets the progress bar. It runs on a worker thread, so control updates go through
         /// thread-safe helpers.
         /// </summary>
-        private void DleHandleThread()
+        private void DleHandleThread(object obj_InfoThreadDelegate)
         {
+            // The operation handed on at the start. A press while this runs starts its own worker.
+            InfoThreadDelegate MyInfoThreadDelegate = (InfoThreadDelegate)obj_InfoThreadDelegate;
+
             // This flag is also what InfoThread watches. Clearing it at the end stops a running
             // InfoThread loop.
             bool_MyInfoThreadIsRunning = true;

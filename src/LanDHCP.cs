@@ -75,18 +75,21 @@ namespace Priretra
             txt_Info_Box.Text = m_form1.get_LNG_String(2, "Info") + ": " + Info_String;
             // The speed is a tenth of the given time. For 1000 ms that is 10.
             progressBar_InfoThread.MarqueeAnimationSpeed = int_Time_ms / 100;
-            Thread MyInfoThread = new Thread(new ThreadStart(DleHandleThread));
+            Thread MyInfoThread = new Thread(new ParameterizedThreadStart(DleHandleThread));
             // As a background thread it does not keep the process alive when the program exits.
             MyInfoThread.IsBackground = true;
-            MyInfoThread.Start();
+            // The worker gets its own operation, so a press while it runs cannot change it.
+            MyInfoThread.Start(MyInfoThreadDelegate);
         }
 
         /// <summary>
         /// Worker body. It runs the delegate picked by the caller, then writes the result to the
         /// status line and resets the progress bar.
         /// </summary>
-        private void DleHandleThread()
+        private void DleHandleThread(object obj_InfoThreadDelegate)
         {
+            // The operation handed on at the start. A press while this runs starts its own worker.
+            InfoThreadDelegate MyInfoThreadDelegate = (InfoThreadDelegate)obj_InfoThreadDelegate;
             // This flag is static, so it is shared by every open window of this type. It is set
             // for the whole run, including the status updates.
             bool_MyInfoThreadIsRunning = true;
@@ -101,8 +104,7 @@ namespace Priretra
             {
                 int_Error = 7000; // no tx command.
             }
-            // The delegate is cleared after each run. A thread started without a new delegate
-            // reports 7000.
+            // The delegate is cleared after each run.
             MyInfoThreadDelegate = null;
             // The result text is appended to the line set in StartDleHandleThread. For example
             // "Info: get LAN all" becomes "Info: get LAN all: success".

@@ -196,6 +196,14 @@ namespace Priretra.Tests
                 Assert.False(Checked(p, "checkBox_Transponder_H4002"));
                 Assert.Equal("7 - 0x07", Text(p, "comboBox_Device_Address"));
                 Assert.Equal("19200", Text(p, "comboBox_Baud_Rate"));
+
+                // A get pressed while a set still runs: each press runs its own step.
+                Check(p, "radioButton_Mode_Continuous_ID_output", true);
+                p.Do(() => { C<Button>(p, "btn_set_Mode").PerformClick(); C<Button>(p, "btn_get_Baudrate").PerformClick(); });
+                ProgramHost.Until(() => Text(p, "txt_Info_Box").EndsWith("success success") && !Form1.bool_MyInfoThreadIsRunning, "both steps");
+                Check(p, "radioButton_Mode_Trigger_Mode", true);
+                Ok(p, "btn_get_Mode");
+                Assert.True(Checked(p, "radioButton_Mode_Continuous_ID_output"));
             }
         }
 
@@ -772,6 +780,13 @@ namespace Priretra.Tests
                 Assert.Equal("127.0.0.1 255.0.0.0 127.0.0.1", address("txt_LAN_IpAddress_") + " " + address("txt_LAN_Netmask_") + " " + address("txt_LAN_Gateway_"));
                 var ipGroup = ProgramHost.Field<GroupBox>(dhcp, "groupBox_LAN_IpAddress");
                 Assert.True(p.Get(() => ipGroup.Enabled));   // DHCP off: the address is set by hand
+
+                // A get pressed while a set still runs: each press runs its own step.
+                p.Do(() => { ProgramHost.Field<TextBox>(dhcp, "txt_LAN_Netmask_1").Text = "255"; ProgramHost.Field<Button>(dhcp, "btn_set_LAN_NetMask").PerformClick(); ProgramHost.Field<Button>(dhcp, "btn_get_LAN_GateWay").PerformClick(); });
+                ProgramHost.Until(() => p.Get(() => info.Text).EndsWith("success: success") && !LanDHCP.bool_MyInfoThreadIsRunning, "both steps");
+                p.Do(() => ProgramHost.Field<TextBox>(dhcp, "txt_LAN_Netmask_1").Text = "");
+                run("btn_get_LAN_NetMask");
+                Assert.Equal("255.255.0.0", address("txt_LAN_Netmask_"));
 
                 p.Do(() => ProgramHost.Field<TextBox>(dhcp, "txt_LAN_Netmask_1").Text = "255");
                 run("btn_set_LAN_NetMask");

@@ -344,6 +344,13 @@ namespace Priretra.Tests
                 Assert.Equal(600, p.Get(() => offTime.Value));
                 Assert.True(p.Get(() => Ctl<CheckBox>(w, "checkBox_Signal_TagRead_Sound").Checked));
                 idle();
+
+                // A get pressed while a set still runs: each press runs its own step.
+                p.Do(() => { offTime.Value = 900; Ctl<Button>(w, "btn_set_SwitchOffTime").PerformClick(); Ctl<Button>(w, "btn_get_SingleReadTime").PerformClick(); });
+                ProgramHost.Until(() => Text(p, w, "txt_Info_Box").EndsWith("success success"), "both steps");
+                idle();
+                Assert.Equal(0, Dle(p).get_ConfigurationPlus(97, ref v));
+                Assert.Equal(900, v);
             }
         }
 
