@@ -16,8 +16,13 @@ case "${1:-test}" in
     find ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472 -maxdepth 1 -type f -exec cp -u {} "$out/" \;
     runner=$out/xunit.console.exe
     log=$(mktemp)
-    rc=0
-    xvfb-run -a mono "$runner" "$out/Priretra.Tests.dll" -parallel none 2>&1 | tee "$log" || rc=$?
+    # Now and then Mono 6.8 dies of a native SIGSEGV inside its own garbage collector. Such a
+    # run, which is no failed test, is made once more.
+    for attempt in 1 2; do
+      rc=0
+      xvfb-run -a mono "$runner" "$out/Priretra.Tests.dll" -parallel none 2>&1 | tee "$log" || rc=$?
+      grep -q "Native Crash Reporting" "$log" || break
+    done
     # The plain closing line: N passed, N failed.
     sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \2 \3/p' "$log" | tail -1 \
       | awk '{ printf "%d passed, %d failed\n", $1 - $2 - $3, $2 + $3 }'
