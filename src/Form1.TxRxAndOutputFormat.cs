@@ -503,9 +503,9 @@
                 c_Start_Character = txt_Start_Character.ToCharArray();
 
                 // Hex
-                if ((c_Start_Character[0] == '0') &&
-                    ((c_Start_Character[1] == 'x') || (c_Start_Character[1] == 'X')) &&
-                    (c_Start_Character.Length == 4)) {
+                if ((c_Start_Character.Length == 4) &&
+                    (c_Start_Character[0] == '0') &&
+                    ((c_Start_Character[1] == 'x') || (c_Start_Character[1] == 'X'))) {
                     txt_Start_Character = txt_Start_Character.Remove(0, 2);
                     Returnvalue = MyTools.Convert_HEX_to_BYTE(txt_Start_Character);
                 }
@@ -899,9 +899,9 @@
                     c_Initial = txt_Initial.ToCharArray();
 
                     // Hex
-                    if ((c_Initial[0] == '0') &&
-                        ((c_Initial[1] == 'x') || (c_Initial[1] == 'X')) &&
-                        (c_Initial.Length == 4)) {
+                    if ((c_Initial.Length == 4) &&
+                        (c_Initial[0] == '0') &&
+                        ((c_Initial[1] == 'x') || (c_Initial[1] == 'X'))) {
                         txt_Initial = txt_Initial.Remove(0, 2);
                         byt = MyTools.Convert_HEX_to_BYTE(txt_Initial);
                     }

@@ -51,8 +51,17 @@ namespace Priretra
         private void MultiIdRequestThread()
         {
             ushort TimeOut = 0;
-            // Convert.ToUInt16 accepts only 0 to 65535, and larger list entries throw here.
-            TimeOut = Convert.ToUInt16(ThreadSafe.Get_ComboBox_SelectedItem(comboBox_Timeout).ToString());
+            try
+            {
+                TimeOut = Convert.ToUInt16(ThreadSafe.Get_ComboBox_SelectedItem(comboBox_Timeout).ToString());
+            }
+            catch (OverflowException)
+            {
+                // The request carries its timeout in 16 bits, so a list entry above 65535 ms is
+                // not sent and the request is reported as failed.
+                ThreadSafe.Set_TextBox_Text(txt_Info_Box, txt_Info_Box.Text + Form1.InfoError(ReturnConstants.DLE_ERROR_DATA_SIZE));
+                return;
+            }
             ushort TransponderTypes = 0;
             if (checkBox_Transponder_FDX_B.Checked)
             {

@@ -481,6 +481,13 @@ namespace Priretra.Tests
                 Text(p, "txt_OutputFormat_StartCharacter", "");
                 Ok(p, "btn_OutputFormat_get_Start_character");
                 Assert.Equal(">", Text(p, "txt_OutputFormat_StartCharacter"));
+                Text(p, "txt_OutputFormat_StartCharacter", "0");   // one character, not the hex form
+                Ok(p, "btn_OutputFormat_set_Start_character");
+                Text(p, "txt_OutputFormat_StartCharacter", "");
+                Ok(p, "btn_OutputFormat_get_Start_character");
+                Assert.Equal("0", Text(p, "txt_OutputFormat_StartCharacter"));
+                Text(p, "txt_OutputFormat_StartCharacter", "0x3E");
+                Ok(p, "btn_OutputFormat_set_Start_character");
                 ProgramHost.Until(() => shown() == "999 000000067890 TRUE  ", "the HDX tag read from the ISO 24631 line (it has no antenna number)");
             }
         }

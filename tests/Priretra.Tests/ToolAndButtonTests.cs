@@ -244,6 +244,11 @@ namespace Priretra.Tests
                 Assert.Equal(new[] { FDXADV }, seen.ToArray());
                 // The window's countdown ends before it is closed.
                 ProgramHost.Until(() => p.Get(() => Ctl<Button>(w, "btn_StartMultiIdRequest").Enabled), "countdown ended");
+
+                // A listed timeout beyond the request's 16 bits is not sent, and the program goes on.
+                p.Do(() => Ctl<ComboBox>(w, "comboBox_Timeout").SelectedItem = "100000");
+                Assert.Equal("failed (DATA SIZE)", Run(p, w, "btn_StartMultiIdRequest", "txt_Info_Box", "Info: get Multi Id Request:"));
+                Assert.True(p.Get(() => Ctl<Button>(w, "btn_StartMultiIdRequest").Enabled));
             }
         }
 
