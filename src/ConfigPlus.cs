@@ -19,7 +19,8 @@ namespace Priretra
         Form1 m_form1;
         /// <summary>
         /// Holds the single operation the next DleHandleThread run will execute. A click handler
-        /// must assign it before calling StartDleHandleThread, which hands it to the new worker.
+        /// must assign it before calling StartDleHandleThread, which hands it to the new worker and
+        /// clears it.
         /// </summary>
         InfoThreadDelegate MyInfoThreadDelegate;
         /// <summary>
@@ -70,6 +71,9 @@ namespace Priretra
             DataThread.IsBackground = true;
             // The worker gets its own operation, so a press while it runs cannot change it.
             DataThread.Start(MyInfoThreadDelegate);
+            // Cleared so the operation cannot run a second time. A later start without a new
+            // assignment takes the 7000 path.
+            MyInfoThreadDelegate = null;
         }//function
         /// <summary>
         /// Runs the queued device operation and reports the result. It sets the bar to 90 before
@@ -95,8 +99,6 @@ namespace Priretra
                 // the plain " failed".
                 int_Error = 7000;
             }
-            // Cleared so the operation cannot run a second time.
-            MyInfoThreadDelegate = null;
 
             //show error
             ThreadSafe.Set_TextBox_Text(txt_Info_Box, txt_Info_Box.Text + InfoError(int_Error));

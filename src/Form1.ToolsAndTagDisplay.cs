@@ -697,6 +697,9 @@ namespace Priretra
             // The worker gets its own operation, so a press while it runs cannot change it.
             MyThread.Start(MyInfoThreadDelegate);
 
+            // Thread Pointer auf null setzen
+            MyInfoThreadDelegate = null;
+
         } // private void StartDleHandleThread(string Info_String, int int_Time)
 
         /// <summary>
@@ -730,9 +733,6 @@ namespace Priretra
                 // code, so the box shows " failed".
                 int_Return = 7000;
             }
-
-            // Thread Pointer auf null setzen
-            MyInfoThreadDelegate = null;
 
             // txt_Info_Box.Text is read directly from this worker thread. Only the write goes
             // through ThreadSafe.

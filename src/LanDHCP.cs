@@ -80,6 +80,9 @@ namespace Priretra
             MyInfoThread.IsBackground = true;
             // The worker gets its own operation, so a press while it runs cannot change it.
             MyInfoThread.Start(MyInfoThreadDelegate);
+            // The delegate is cleared once handed on. A thread started without a new delegate
+            // reports 7000.
+            MyInfoThreadDelegate = null;
         }
 
         /// <summary>
@@ -104,8 +107,6 @@ namespace Priretra
             {
                 int_Error = 7000; // no tx command.
             }
-            // The delegate is cleared after each run.
-            MyInfoThreadDelegate = null;
             // The result text is appended to the line set in StartDleHandleThread. For example
             // "Info: get LAN all" becomes "Info: get LAN all: success".
             ThreadSafe.Set_TextBox_Text(txt_Info_Box, txt_Info_Box.Text + Error(int_Error));
