@@ -15,12 +15,15 @@ case "${1:-test}" in
     out=tests/Priretra.Tests/bin/Debug/net48
     find ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472 -maxdepth 1 -type f -exec cp -u {} "$out/" \;
     runner=$out/xunit.console.exe
-    log=$(mktemp)
     # Now and then Mono 6.8 dies of a native SIGSEGV inside its own garbage collector. Such a
-    # run, which is no failed test, is made once more.
+    # run, which is no failed test, is made once more. The output goes to a file, not a pipe:
+    # a reader stand-in left behind by the dead run still holds its error output, and a pipe
+    # would wait for it.
     for attempt in 1 2; do
       rc=0
-      xvfb-run -a mono "$runner" "$out/Priretra.Tests.dll" -parallel none 2>&1 | tee "$log" || rc=$?
+      log=$(mktemp)
+      xvfb-run -a mono "$runner" "$out/Priretra.Tests.dll" -parallel none > "$log" 2>&1 || rc=$?
+      cat "$log"
       grep -q "Native Crash Reporting" "$log" || break
     done
     # The plain closing line: N passed, N failed.
